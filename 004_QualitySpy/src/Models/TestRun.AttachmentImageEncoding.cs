@@ -1,0 +1,11 @@
+namespace QualitySpy.Models
+{
+  /// <summary>
+  /// Format used to store image attachments.
+  /// </summary>
+  public enum AttachementImageEncoding
+  {
+    Png,
+    Jpeg
+  }
+}

@@ -1,0 +1,13 @@
+namespace QualitySpy.Models
+{
+  /// <summary>
+  /// Kind of issue found during a test run.
+  /// </summary>
+  public enum IssueClassification
+  {
+    Unclassified,
+    Error,
+    Warning,
+    Positive
+  }
+}

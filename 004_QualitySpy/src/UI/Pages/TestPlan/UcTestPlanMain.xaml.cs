@@ -1,0 +1,23 @@
+using System.Windows.Controls;
+using Concerns;
+using QualitySpy.Models;
+
+namespace QualitySpy.UI.Pages.TestPlan
+{
+  [Function("7ab31236-da9b-4184-9d24-a79e1655c700")]
+  public partial class UcTestPlanMain : UserControl
+  {
+    /// <summary>
+    /// Builds both tab pages once. The compilations page gets a back reference to this control.
+    /// </summary>
+    public UcTestPlanMain(TestProject testProject)
+    {
+      InitializeComponent();
+      tiTestRepository.Content = new TestPlanEditor(testProject);
+      tiPlanCompilations.Content = new UcCompilations(testProject, this);
+      this.testProject = testProject;
+    }
+
+    private TestProject testProject;
+  }
+}

@@ -1,0 +1,17 @@
+using System.Windows;
+using System.Windows.Controls;
+using Concerns;
+
+namespace QualitySpy.UI.Pages.TestStrategy
+{
+	[Function("012d9b92-37d4-4353-81ad-76016c900ce5")]
+	public partial class UcTestStrategyEditor : UserControl
+	{
+		public UcTestStrategyEditor(QualitySpy.Models.TestStrategy testStrategy)
+		{
+			// Set before InitializeComponent so the XAML bindings see the strategy from the start.
+			this.DataContext = testStrategy;
+			InitializeComponent();
+		}
+	}
+}

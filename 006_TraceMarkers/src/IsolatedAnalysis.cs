@@ -1,0 +1,32 @@
+using System;
+using System.Linq;
+using Microsoft.Cci;
+using Microsoft.Cci.PeReader;
+using System.Diagnostics;
+
+namespace TraceMarkers
+{
+    public static class IsolatedAnalysis
+    {
+        public static TraceResult Run(string runnerExecutable, string assemblyFile, AnalysisStrategy strategy,
+                                      string[] attributeNames)
+        {
+            // The assembly path is joined unquoted, so a path containing spaces splits into
+            // several arguments on the runner side, where Program takes args[0] as the path.
+            var arguments = assemblyFile + " " + strategy.ToString();
+            if (attributeNames != null)
+            {
+                arguments += " \"" + String.Join(",", attributeNames) + "\"";
+            }
+            var startInfo = new ProcessStartInfo(runnerExecutable, arguments);
+            startInfo.UseShellExecute = false;
+            startInfo.RedirectStandardOutput = true;
+            startInfo.CreateNoWindow = true;
+            var process = Process.Start(startInfo);
+            var converter = new TraceResultXmlConverter();
+            // Reads the child's stdout to the end of the XML; the process is never awaited or
+            // disposed, and the runner must write the format TraceResultXmlConverter.Read expects.
+            return converter.Read(process.StandardOutput);
+        }
+    }
+}

@@ -1,0 +1,71 @@
+using System;
+using System.Xml;
+
+namespace TraceMarkers
+{
+    public enum AnalysisStrategy
+    {
+        Reflection,
+        CCI
+    }
+
+    class Program
+    {
+        public static void Main(String[] args)
+        {
+            // Usage: path [Reflection|CCI] ["Name1,Name2"]; this matches the command line
+            // IsolatedAnalysis builds.
+            if (args == null || args.Length == 0)
+            {
+                Console.WriteLine("Invalid arguments. Path must be passed.");
+                return;
+            }
+
+            var path = args[0];
+            var strategy = AnalysisStrategy.CCI;
+
+            // if second param set, it indicate the strategy of dll analysis (csi/reflection)
+            if (args.Length > 1)
+            {
+                // TryParse resets strategy to its default, Reflection, when parsing fails, so an
+                // unknown second argument selects reflection rather than CCI.
+                Enum.TryParse<AnalysisStrategy>(args[1], out strategy);
+             }
+
+            ISourceMarkerAnalyzer analyzer = null;
+            // if third params and next is set, it indicates attribute names to look for (defaults to FunctionAttribute).
+            switch (strategy)
+            {
+                case AnalysisStrategy.CCI:
+                    analyzer = new AnalyzerViaCciStrategy();
+                    break;
+                case AnalysisStrategy.Reflection:
+                default:
+                    analyzer = new AnalyzerViaReflectionStrategy();
+                    break;
+            }
+
+            if (args.Length > 2)
+            {
+                String paramValue = args[2];
+                var attribs = paramValue.Trim("\"".ToCharArray());
+                // With the CCI analyzer this swaps in a new array, so its reflection fallback
+                // keeps the default names.
+                analyzer.AttributeNames = attribs.Split(",".ToCharArray());
+            }
+
+            // A null result, when the file cannot be loaded, makes Write throw.
+            var traceResult = analyzer.Analyze(path);
+            using (
+                XmlWriter xmlWriter = new XmlTextWriter(Console.Out)
+                {
+                    Formatting = Formatting.Indented
+                })
+            {
+                var converter = new TraceResultXmlConverter();
+                converter.Write(traceResult, xmlWriter);
+                xmlWriter.Close();
+            }
+        }
+    }
+}
