@@ -1,7 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
-using MitaLia;
-using Concerns;
+using static SystemComposer.Concerns;
 
 namespace SystemComposer
 {

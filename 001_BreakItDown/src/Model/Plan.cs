@@ -3,7 +3,7 @@ namespace BreakItDown.Model
    using System.Collections.Generic;
    using System.Collections.ObjectModel;
    using System.Collections.Specialized;
-   using MitaLia.Common.Models;
+   using PurpleBox.Common.Models;
 
    /// <summary>
    /// Represents a Plan.

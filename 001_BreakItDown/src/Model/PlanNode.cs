@@ -3,8 +3,7 @@ namespace BreakItDown.Model
    using System;
    using System.Collections.ObjectModel;
    using System.Collections.Specialized;
-   using MitaLia.Common.Helpers;
-   using MitaLia.Common.Models;
+   using PurpleBox.Common.Models;
 
    /// <summary>
    /// Represents a PlanNode within a plan.

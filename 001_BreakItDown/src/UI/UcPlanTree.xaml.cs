@@ -5,7 +5,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using BreakItDown.Model;
-using Concerns;
+using static BreakItDown.Concerns;
 
 namespace BreakItDown.UI
 {

@@ -3,8 +3,8 @@ using System.Linq;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using BreakItDown.Model;
-using MitaLia.Common.ViewModels;
-using Concerns;
+using PurpleBox.Common.ViewModels;
+using static BreakItDown.Concerns;
 using System.Collections.Specialized;
 
 namespace BreakItDown.UI

@@ -6,7 +6,7 @@ using System.ComponentModel;
 using System.Linq;
 using BreakItDown.Model;
 using PurpleBox.Common;
-using Concerns;
+using static BreakItDown.Concerns;
 
 namespace BreakItDown.UI
 {

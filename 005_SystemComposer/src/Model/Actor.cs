@@ -1,4 +1,4 @@
-using MitaLia.Common.Models;
+using PurpleBox.Common.Models;
 
 namespace SystemComposer.Model
 {

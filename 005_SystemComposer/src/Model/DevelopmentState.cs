@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using MitaLia.Common.Models;
+using PurpleBox.Common.Models;
 
 namespace SystemComposer.Model
 {

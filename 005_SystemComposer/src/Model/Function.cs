@@ -1,5 +1,5 @@
 using System.Collections.ObjectModel;
-using MitaLia.Common.Models;
+using PurpleBox.Common.Models;
 
 namespace SystemComposer.Model
 {

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
-using MitaLia.Common.Models;
+using PurpleBox.Common.Models;
 
 namespace SystemComposer.Model
 {

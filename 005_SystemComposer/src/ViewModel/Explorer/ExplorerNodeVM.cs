@@ -7,7 +7,7 @@ using System.IO;
 using SystemComposer.ViewModel.Document;
 using SystemComposer.Model;
 
-using Concerns;
+using static SystemComposer.Concerns;
 
 namespace SystemComposer.ViewModel.Explorer
 {

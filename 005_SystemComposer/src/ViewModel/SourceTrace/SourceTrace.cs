@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.ComponentModel;
 
-using Concerns;
+using static SystemComposer.Concerns;
 
 using TraceMarkers;
 using System.Diagnostics;

@@ -105,4 +105,22 @@ namespace Microsoft.Office.Interop.Word
     //     Points.
     wdPreferredWidthPoints = 3,
   }
+  /// <summary>
+  /// Local COM declarations of the Word types that the members above return; this program calls
+  /// none of their members, so none are declared.
+  /// </summary>
+  [ComImport, Guid("00020975-0000-0000-C000-000000000046"), TypeIdentifier]
+  public interface Selection
+  {
+  }
+
+  [ComImport, Guid("00020965-0000-0000-C000-000000000046"), TypeIdentifier]
+  public interface View
+  {
+  }
+
+  [ComImport, Guid("0002096C-0000-0000-C000-000000000046"), TypeIdentifier]
+  public interface Documents
+  {
+  }
 }

@@ -1,0 +1,67 @@
+using System;
+using System.Collections.ObjectModel;
+using System.Collections.Specialized;
+
+namespace PurpleBox.Common.ViewModels
+{
+    /// <summary>
+    /// The view models of a model collection, made by Factory; adds, removes and moves made on it
+    /// pass through to the model collection.
+    /// </summary>
+    public class ViewModelCollection<TVM, TModel> : ObservableCollection<TVM>
+        where TVM : ViewModelBase<TModel>
+    {
+        private ObservableCollection<TModel> models;
+
+        public ViewModelCollection(ObservableCollection<TModel> models, Func<TModel, TVM> factory)
+        {
+            Factory = factory;
+            Models = models;
+        }
+
+        public Func<TModel, TVM> Factory { get; set; }
+
+        /// <summary>
+        /// The wrapped model collection; setting it wraps each of its items through Factory.
+        /// </summary>
+        public ObservableCollection<TModel> Models
+        {
+            get { return models; }
+            set
+            {
+                models = null;
+                Clear();
+                if (value != null)
+                    foreach (var model in value)
+                        Add(Factory(model));
+                models = value;
+            }
+        }
+
+        protected override void OnCollectionChanged(NotifyCollectionChangedEventArgs e)
+        {
+            if (models != null)
+            {
+                switch (e.Action)
+                {
+                    case NotifyCollectionChangedAction.Add:
+                        models.Insert(e.NewStartingIndex, ((TVM)e.NewItems[0]).Entity);
+                        break;
+                    case NotifyCollectionChangedAction.Remove:
+                        models.RemoveAt(e.OldStartingIndex);
+                        break;
+                    case NotifyCollectionChangedAction.Replace:
+                        models[e.NewStartingIndex] = ((TVM)e.NewItems[0]).Entity;
+                        break;
+                    case NotifyCollectionChangedAction.Move:
+                        models.Move(e.OldStartingIndex, e.NewStartingIndex);
+                        break;
+                    case NotifyCollectionChangedAction.Reset:
+                        models.Clear();
+                        break;
+                }
+            }
+            base.OnCollectionChanged(e);
+        }
+    }
+}
