@@ -2,7 +2,7 @@ namespace QualitySpy.Models
 {
     using System;
 
-    using MitaLia.Common.Models;
+    using PurpleBox.Common.Models;
 
     /// <summary>
     /// Denotes a single test case. This contains the definition of the test.

@@ -1,6 +1,6 @@
 namespace QualitySpy.Models
 {
-    using MitaLia.Common.Models;
+    using PurpleBox.Common.Models;
 
     public class TestCaseExecution : ModelBase
     {

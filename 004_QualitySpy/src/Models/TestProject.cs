@@ -4,7 +4,7 @@ namespace QualitySpy.Models
     using System.Collections.Generic;
     using System.Collections.ObjectModel;
     using QualitySpy.Models.Exceptions;
-    using MitaLia.Common.Models;
+    using PurpleBox.Common.Models;
 
     /// <summary>
     /// Class for a test project. A test project keeps a test repository (<see cref="TestRepository"/>) and stores multiple test runs (<see cref="TestRun"/>) as a collection.

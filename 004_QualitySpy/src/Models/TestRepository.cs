@@ -4,7 +4,7 @@ namespace QualitySpy.Models
     using System.Collections.ObjectModel;
     using System.ComponentModel;
 
-    using MitaLia.Common.Models;
+    using PurpleBox.Common.Models;
 
     /// <summary>
     /// The test repository contains the test suites and all associated test cases.

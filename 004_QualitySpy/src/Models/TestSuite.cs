@@ -56,9 +56,7 @@ namespace QualitySpy.Models
 				if (this.defaultResultScheme != value)
 				{
 					this.defaultResultScheme = value;
-					// The notification uses "DefaultResultScheme", not "ResultScheme". Bindings to
-					// ResultScheme by name are not refreshed by this.
-					this.OnPropertyChanged("DefaultResultScheme");
+					this.OnPropertyChanged("ResultScheme");
 					this.TestPlan.Project.MarkDirty();
 				}
 			}

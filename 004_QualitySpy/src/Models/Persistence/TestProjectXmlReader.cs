@@ -239,6 +239,13 @@ namespace QualitySpy.Models.Persistence
 				trun.TestScope = reader.GetAttribute("test-scope");
 				trun.TestResultSummary = reader.GetAttribute("test-result-summary");
 				trun.TestProtocolFileName = reader.GetAttribute("protocol-file-name");
+				// Without test-plan, or naming no compilation, the run stays on the repository.
+				string testPlanId = reader.GetAttribute("test-plan");
+				TestPlanCompilation compilation = returnValue.TestPlanCompilations.FirstOrDefault(c => c.InternalID == testPlanId);
+				if (compilation != null)
+				{
+					trun.TestPlan = compilation;
+				}
 
 				// The ID lookup is rebuilt for every test run. Executions that reference an
 				// unknown test case are skipped, but their element is still consumed.
@@ -385,9 +392,8 @@ namespace QualitySpy.Models.Persistence
 					entry.ReChecked = Boolean.Parse(reader.GetAttribute("re-checked"));
 					entry.BugID = reader.GetAttribute("bug-id");
 					reader.ReadToFollowing("Value");
-					// Moves onto the text inside Value; that text becomes the entry's value.
-					reader.Read();
-					entry.Value = reader.Value;
+					// The text inside Value becomes the entry's value; an empty Value gives "".
+					entry.Value = reader.ReadElementContentAsString();
 					returnValue.Entries.Add(entry);
 
 					reader.ReadToFollowing("ImageAttachements");

@@ -6,7 +6,7 @@ namespace QualitySpy.Models.Persistence
     using System.IO;
     using System.Linq;
     using System.Xml;
-    using MitaLia.Common;
+    using PurpleBox.Common;
 
     /// <summary>
     /// This class writes a test project to an XML file.
@@ -280,6 +280,13 @@ namespace QualitySpy.Models.Persistence
                 this.writer.WriteAttributeString("tester", testRun.Tester);
                 this.writer.WriteAttributeString("state", testRun.State.ToString());
                 this.writer.WriteAttributeString("type", testRun.Type.ToString());
+                // A run on a compilation names it; a run on the whole repository names none.
+                var compilation = testRun.TestPlan as TestPlanCompilation;
+                if (compilation != null)
+                {
+                    this.writer.WriteAttributeString("test-plan", compilation.InternalID);
+                }
+
                 if (testRun.Comment != null)
                 {
                     this.writer.WriteAttributeString("comment", testRun.Comment);
