@@ -24,6 +24,14 @@ namespace BreakItDown.Model
         public int TotalDevTasks { get; private set; }
 
         /// <summary>
+        /// open dev tasks per T-shirt size
+        /// </summary>
+        public IReadOnlyDictionary<TShirtSizeEstimation, int> RelativeEstimations
+        {
+            get { return this.relativeEstimations; }
+        }
+
+        /// <summary>
         /// summary for all absolute estimations of dev tasks
         /// </summary>
         public ThreePointEstimation<double> AbsoluteEstimationSum
