@@ -74,6 +74,8 @@ namespace BreakItDown.Model
                node.Parent = null;
             }
          }
+
+         this.MarkDirty();
       }
 
       /// <summary>

@@ -46,9 +46,9 @@ namespace BreakItDown.Model.Persistence
       {
          this.reader.ReadToFollowing("Plan");
          var plan = new Plan();
-         plan.Title = this.reader.GetAttribute("title");
          // Tracking is off while nodes are built so that loading does not mark the plan dirty.
          plan.DisableDirtyTracking = true;
+         plan.Title = this.reader.GetAttribute("title");
          // The writer omits RootNodes for a plan without nodes, which leaves RootNodes empty.
          if (this.reader.ReadToDescendant("RootNodes"))
          {
