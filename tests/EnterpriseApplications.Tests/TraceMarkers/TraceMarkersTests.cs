@@ -1,0 +1,143 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Xml.Linq;
+using TraceMarkers;
+using Xunit;
+
+namespace EnterpriseApplications.Tests.TraceMarkers
+{
+    /// <summary>
+    /// Runs the built TraceMarkers program on tests/TraceMarkers.Fixture, which the test project
+    /// builds with its PDB.
+    /// </summary>
+    public class TraceMarkersTests
+    {
+        private static readonly string Fixture = Path.Combine(AppContext.BaseDirectory, "TraceMarkers.Fixture.dll");
+        private static readonly string Runner = Path.Combine(AppContext.BaseDirectory,
+            OperatingSystem.IsWindows() ? "TraceMarkers.exe" : "TraceMarkers");
+
+        private static string Run(params string[] args)
+        {
+            var startInfo = new ProcessStartInfo(Runner) { RedirectStandardOutput = true, UseShellExecute = false };
+            foreach (var arg in args)
+            {
+                startInfo.ArgumentList.Add(arg);
+            }
+            using (var process = Process.Start(startInfo))
+            {
+                var output = process.StandardOutput.ReadToEnd();
+                process.WaitForExit();
+                return output;
+            }
+        }
+
+        private static XElement Class(XElement result, string name)
+        {
+            return result.Elements("MarkedClass").Single(c => (string)c.Attribute("Name") == name);
+        }
+
+        private static string[] Ids(XElement element)
+        {
+            return element.Elements("Marker").Select(m => (string)m.Attribute("ID")).ToArray();
+        }
+
+        private static string[] FunctionNames(XElement cls)
+        {
+            return cls.Elements("MarkedFunction").Select(f => (string)f.Attribute("Name")).ToArray();
+        }
+
+        [Fact]
+        public void Cci_WithPdb_PrintsClassesMethodsMarkersAndSourcePositions()
+        {
+            var result = XDocument.Parse(Run(Fixture, "CCI")).Root;
+
+            Assert.Equal("2", (string)result.Attribute("classes-count"));
+            var editor = Class(result, "Editor");
+            Assert.Equal("TraceMarkers.Fixture", (string)editor.Attribute("Namespace"));
+            Assert.Equal(new[] { "open-file" }, Ids(editor));
+            // Save carries two markers, so it is listed once per marker.
+            Assert.Equal(new[] { "Open", "Save", "Save" }, FunctionNames(editor));
+            var save = editor.Elements("MarkedFunction").First(f => (string)f.Attribute("Name") == "Save");
+            Assert.Equal(new[] { "save-file", "export" }, Ids(save));
+
+            var toolbar = Class(result, "Toolbar");
+            Assert.Equal("TraceMarkers.Fixture.Editor", (string)toolbar.Attribute("Namespace"));
+            Assert.Empty(Ids(toolbar));
+            Assert.Equal(new[] { "Show" }, FunctionNames(toolbar));
+
+            // The position of Open is its opening brace, by line and by character offset.
+            var position = editor.Elements("MarkedFunction").First().Element("SourcePosition");
+            var file = (string)position.Attribute("file");
+            Assert.Equal("Editor.cs", Path.GetFileName(file));
+            var lines = File.ReadAllLines(file);
+            var braceLine = Array.FindIndex(lines, l => l.Contains("public void Open()")) + 2;
+            Assert.Equal(braceLine, (int)position.Attribute("start-line"));
+            Assert.Equal(braceLine, (int)position.Attribute("end-line"));
+            var start = (int)position.Attribute("start");
+            Assert.Equal("{", File.ReadAllText(file).Substring(start, (int)position.Attribute("end") - start));
+        }
+
+        [Fact]
+        public void Reflection_AndCciWithoutPdb_GiveTheMarkersWithoutPositions()
+        {
+            var folder = Directory.CreateTempSubdirectory().FullName;
+            var withoutPdb = Path.Combine(folder, "TraceMarkers.Fixture.dll");
+            File.Copy(Fixture, withoutPdb);
+
+            var reflection = Run(Fixture, "Reflection");
+            Assert.Equal(reflection, Run(withoutPdb, "CCI"));
+
+            var result = XDocument.Parse(reflection).Root;
+            Assert.Equal(new[] { "open-file" }, Ids(Class(result, "Editor")));
+            Assert.Equal(new[] { "Open", "Save", "Save" }, FunctionNames(Class(result, "Editor")));
+            Assert.Equal("TraceMarkers.Fixture", (string)Class(result, "Toolbar").Attribute("Namespace"));
+            Assert.All(result.Descendants("MarkedFunction"), f => Assert.Equal("0", (string)f.Attribute("source-positions")));
+        }
+
+        [Fact]
+        public void Cci_WithAttributeNames_FindsOnlyThoseAttributes()
+        {
+            var result = XDocument.Parse(Run(Fixture, "CCI", "Traces.FunctionAttribute")).Root;
+
+            var editor = Assert.Single(result.Elements("MarkedClass"));
+            Assert.Equal("Editor", (string)editor.Attribute("Name"));
+            Assert.Empty(Ids(editor));
+            Assert.Equal(new[] { "Save", "Save" }, FunctionNames(editor));
+        }
+
+        [Fact]
+        public void NoArgument_PrintsTheMessage()
+        {
+            Assert.Equal("Invalid arguments. Path must be passed.", Run().Trim());
+        }
+
+        [Fact]
+        public void Analyze_FileThatIsNoAssemblyOrMissing_GivesNull()
+        {
+            var notAnAssembly = Path.GetTempFileName();
+            File.WriteAllText(notAnAssembly, "not an assembly");
+
+            Assert.Null(new AnalyzerViaCciStrategy().Analyze(notAnAssembly));
+            Assert.Null(new AnalyzerViaCciStrategy().Analyze(notAnAssembly + ".missing"));
+            Assert.Null(new AnalyzerViaReflectionStrategy().Analyze(notAnAssembly));
+        }
+
+        [Fact]
+        public void IsolatedAnalysis_ReadsBackWhatTheAnalyzerFinds()
+        {
+            var expected = new AnalyzerViaCciStrategy().Analyze(Fixture);
+
+            var actual = IsolatedAnalysis.Run(Runner, Fixture, AnalysisStrategy.CCI, null);
+
+            Func<TraceResult, string[]> describe = r => r.Classes.SelectMany(c =>
+                new[] { c.Namespace + "." + c.Name + ":" + String.Join(",", c.Markers.Select(m => m.ID)) }
+                .Concat(c.Functions.Select(f => f.Name + ":" + String.Join(",", f.Markers.Select(m => m.ID))
+                    + String.Concat(f.SourcePositions.Select(p => "@" + p.StartLine + "/" + p.Start))))).ToArray();
+            Assert.Equal(describe(expected), describe(actual));
+            Assert.Equal(expected.Markers.Select(m => m.ID).OrderBy(i => i), actual.Markers.Select(m => m.ID).OrderBy(i => i));
+            Assert.Contains(actual.Classes, c => c.Name == "Editor" && c.Markers.Single().ID == "open-file");
+        }
+    }
+}

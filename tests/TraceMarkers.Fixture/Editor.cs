@@ -1,0 +1,56 @@
+using System;
+
+namespace TraceMarkers.Fixture
+{
+    public class Concerns
+    {
+        public class FunctionAttribute : Attribute
+        {
+            public string ID { get; private set; }
+
+            public FunctionAttribute(string id)
+            {
+                ID = id;
+            }
+        }
+    }
+
+    public class Traces
+    {
+        public class FunctionAttribute : Attribute
+        {
+            public string[] IDs { get; private set; }
+
+            public FunctionAttribute(params string[] ids)
+            {
+                IDs = ids;
+            }
+        }
+    }
+
+    [Concerns.Function("open-file")]
+    public class Editor
+    {
+        [Concerns.Function("open-file")]
+        public void Open()
+        {
+        }
+
+        [Traces.Function("save-file", "export")]
+        public void Save()
+        {
+        }
+
+        public void Close()
+        {
+        }
+
+        public class Toolbar
+        {
+            [Concerns.Function("toolbar")]
+            public void Show()
+            {
+            }
+        }
+    }
+}
