@@ -188,7 +188,7 @@ namespace SystemComposer.ViewModel.Document
         {
             // The dictionary keys serve as the set of selected items. Items add and remove
             // themselves through their IsSelected setter.
-            if (content.IsSelected) currentlySelected.Add(content, true);
+            if (content.IsSelected) currentlySelected[content] = true;
             else currentlySelected.Remove(content);
         }
 
