@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.IO;
+using System.Linq;
 
 using SystemComposer.ViewModel.Document;
 
@@ -40,6 +41,29 @@ namespace SystemComposer.ViewModel.Explorer
             foreach (FunctionVM function in RootSpecification.Functions)
             {
                 RootNodes.Add(ExplorerNodeVM.CreateSubTree(this, null, function, folderPath));
+            }
+
+            // While the filter or the search is on, only the nodes on a path down to a match stay
+            // shown.
+            if (RootSpecification.SelectedDevelopmentState != null) keepOnly(nodesMatchingFilter);
+            if (RootSpecification.SearchActive) keepOnly(nodesMatchingSearch);
+        }
+
+        private void keepOnly(Dictionary<ExplorerNodeVM, bool> shown)
+        {
+            foreach (ExplorerNodeVM node in RootNodes.Where(n => !shown.ContainsKey(n)).ToList())
+            {
+                RootNodes.Remove(node);
+            }
+            keepOnly(RootNodes, shown);
+        }
+
+        private static void keepOnly(IEnumerable<ExplorerNodeVM> nodes, Dictionary<ExplorerNodeVM, bool> shown)
+        {
+            foreach (ExplorerNodeVM node in nodes)
+            {
+                node.subNodes.RemoveAll(n => !shown.ContainsKey(n));
+                keepOnly(node.subNodes, shown);
             }
         }
     }
