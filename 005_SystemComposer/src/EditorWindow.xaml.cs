@@ -5,6 +5,8 @@ using TelleTo.Tracker;
 using SystemComposer.Model;
 using SystemComposer.ViewModel.Document;
 using SystemComposer.ViewModel.Explorer;
+using SystemComposer.ViewModel.SourceTrace;
+using TraceMarkers;
 using static SystemComposer.Concerns;
 
 namespace SystemComposer
@@ -170,6 +172,27 @@ namespace SystemComposer
         {
             tk.Feature("Editor.Sort.Down");
             ((ISortableContent)((FrameworkElement)sender).DataContext).MoveDown();
+        }
+
+        /// <summary>
+        /// Runs the TraceMarkers program, built into this program's folder, on the assembly that
+        /// the document's source tracing link names, and shows its classes and markers.
+        /// </summary>
+        [Function(Functions.SourceTracing)]
+        private void btnSourceTrace_Click(object sender, RoutedEventArgs e)
+        {
+            tk.Feature("Editor.SourceTracing");
+            string assembly = document.GetValidSourceTracingLink();
+            if (assembly == null)
+            {
+                MessageBox.Show("The source tracing link names no existing assembly.", document.PageTitle);
+                return;
+            }
+            string runner = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "TraceMarkers.exe");
+            var sourceTrace = new SourceTraceViewModel();
+            sourceTrace.Load(IsolatedAnalysis.Run(runner, assembly, AnalysisStrategy.CCI, null), document.Entity);
+            sourceTraceView.DataContext = sourceTrace;
+            sourceTraceView.Visibility = Visibility.Visible;
         }
 
         private void btnAllStates_Click(object sender, RoutedEventArgs e)

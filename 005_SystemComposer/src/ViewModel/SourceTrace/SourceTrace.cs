@@ -397,6 +397,23 @@ namespace SystemComposer.ViewModel.SourceTrace
 
         }
 
+        // Creates the view models of a trace result's markers and classes, which AllMarkers and
+        // AllMarkedClasses then list. A marker's Tag is the title of the document's function whose
+        // internal ID the marker carries, or the marker's ID when the document has no such function.
+        public void Load(TraceResult result, Model.SpecificationDocument spec)
+        {
+            var functions = spec.GetAllFunctionsByID();
+            foreach (Marker marker in result.Markers)
+            {
+                marker.Tag = functions.ContainsKey(marker.ID) ? functions[marker.ID].Title : marker.ID;
+                GetViewModel(marker);
+            }
+            foreach (MarkedClass markedClass in result.Classes)
+            {
+                GetViewModel(markedClass);
+            }
+        }
+
         // PropertyChanged
         public event PropertyChangedEventHandler PropertyChanged = delegate { };
 
