@@ -3,9 +3,9 @@ namespace MantisConnector.MantisConnectService {
     
     /// <summary>
     /// Contract for the bug tracker's SOAP endpoint. Each operation comes as a synchronous method
-    /// plus a Begin/End pair for the same call. ConfigurationName is the value an endpoint's
-    /// contract attribute in the application configuration must carry. If the two disagree, no
-    /// endpoint is found and creating the client or channel throws. Namespace qualifies the RPC
+    /// plus a Begin/End pair for the same call. ConfigurationName names the contract for an
+    /// application configuration file, which .NET's WCF client does not read: the client is built
+    /// from a binding and an address instead. Namespace qualifies the RPC
     /// wrapper elements, and each Action fills the SOAPAction header. They point at different
     /// hosts, but each is what the server matches on, so neither may be brought in line with the
     /// other.

@@ -4,50 +4,6 @@ namespace MantisConnector.MantisConnectService {
     public partial class MantisConnectPortTypeClient : System.ServiceModel.ClientBase<MantisConnectPortType>, MantisConnectPortType {
         
         /// <summary>
-        /// Each Completed event is raised through the completion callback of its own Async method,
-        /// on the synchronization context in use when that method was called.
-        /// </summary>
-        public event System.EventHandler<mc_project_version_updateCompletedEventArgs> mc_project_version_updateCompleted;
-        
-        public event System.EventHandler<mc_project_version_deleteCompletedEventArgs> mc_project_version_deleteCompleted;
-        
-        public event System.EventHandler<mc_project_get_released_versionsCompletedEventArgs> mc_project_get_released_versionsCompleted;
-        
-        public event System.EventHandler<mc_project_get_unreleased_versionsCompletedEventArgs> mc_project_get_unreleased_versionsCompleted;
-        
-        public event System.EventHandler<mc_project_get_attachmentsCompletedEventArgs> mc_project_get_attachmentsCompleted;
-        
-        public event System.EventHandler<mc_project_get_custom_fieldsCompletedEventArgs> mc_project_get_custom_fieldsCompleted;
-        
-        public event System.EventHandler<mc_project_attachment_getCompletedEventArgs> mc_project_attachment_getCompleted;
-        
-        public event System.EventHandler<mc_project_attachment_addCompletedEventArgs> mc_project_attachment_addCompleted;
-        
-        public event System.EventHandler<mc_project_attachment_deleteCompletedEventArgs> mc_project_attachment_deleteCompleted;
-        
-        public event System.EventHandler<mc_project_get_all_subprojectsCompletedEventArgs> mc_project_get_all_subprojectsCompleted;
-        
-        public event System.EventHandler<mc_filter_getCompletedEventArgs> mc_filter_getCompleted;
-        
-        public event System.EventHandler<mc_filter_get_issuesCompletedEventArgs> mc_filter_get_issuesCompleted;
-        
-        public event System.EventHandler<mc_filter_get_issue_headersCompletedEventArgs> mc_filter_get_issue_headersCompleted;
-        
-        public event System.EventHandler<mc_config_get_stringCompletedEventArgs> mc_config_get_stringCompleted;
-        
-        public event System.EventHandler<mc_issue_checkinCompletedEventArgs> mc_issue_checkinCompleted;
-        
-        public event System.EventHandler<mc_user_pref_get_prefCompletedEventArgs> mc_user_pref_get_prefCompleted;
-        
-        public event System.EventHandler<mc_user_profiles_get_allCompletedEventArgs> mc_user_profiles_get_allCompleted;
-        
-        public event System.EventHandler<mc_tag_get_allCompletedEventArgs> mc_tag_get_allCompleted;
-        
-        public event System.EventHandler<mc_tag_addCompletedEventArgs> mc_tag_addCompleted;
-        
-        public event System.EventHandler<mc_tag_deleteCompletedEventArgs> mc_tag_deleteCompleted;
-        
-        /// <summary>
         /// Blocks until the service replies. Communication errors and faults are thrown to the
         /// caller.
         /// </summary>

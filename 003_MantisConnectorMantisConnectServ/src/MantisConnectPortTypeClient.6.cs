@@ -1,8 +1,6 @@
 namespace MantisConnector.MantisConnectService {
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class MantisConnectPortTypeClient : System.ServiceModel.ClientBase<MantisConnectPortType>, MantisConnectPortType {
         
         public void mc_issue_deleteAsync(string username, string password, string issue_id) {

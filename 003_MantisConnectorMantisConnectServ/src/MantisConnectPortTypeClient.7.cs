@@ -766,5 +766,1385 @@ namespace MantisConnector.MantisConnectService {
             // Blocks until the rename finishes. Any service fault is thrown from here.
             return base.Channel.Endmc_project_rename_category_by_name(result);
         }
+
+        private System.IAsyncResult OnBeginmc_project_rename_category_by_name(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            string username = ((string)(inValues[0]));
+            string password = ((string)(inValues[1]));
+            string project_id = ((string)(inValues[2]));
+            string p_category_name = ((string)(inValues[3]));
+            string p_category_name_new = ((string)(inValues[4]));
+            string p_assigned_to = ((string)(inValues[5]));
+            return this.Beginmc_project_rename_category_by_name(username, password, project_id, p_category_name, p_category_name_new, p_assigned_to, callback, asyncState);
+        }
+
+        private object[] OnEndmc_project_rename_category_by_name(System.IAsyncResult result) {
+            string retVal = this.Endmc_project_rename_category_by_name(result);
+            return new object[] {
+                    retVal};
+        }
+
+        private void Onmc_project_rename_category_by_nameCompleted(object state) {
+            if ((this.mc_project_rename_category_by_nameCompleted != null)) {
+                System.ServiceModel.ClientBase<MantisConnectPortType>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MantisConnectPortType>.InvokeAsyncCompletedEventArgs)(state));
+                this.mc_project_rename_category_by_nameCompleted(this, new mc_project_rename_category_by_nameCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+
+        /// <remarks/>
+        public void mc_project_rename_category_by_nameAsync(string username, string password, string project_id, string p_category_name, string p_category_name_new, string p_assigned_to) {
+            this.mc_project_rename_category_by_nameAsync(username, password, project_id, p_category_name, p_category_name_new, p_assigned_to, null);
+        }
+
+        /// <remarks/>
+        public void mc_project_rename_category_by_nameAsync(string username, string password, string project_id, string p_category_name, string p_category_name_new, string p_assigned_to, object userState) {
+            if ((this.onBeginmc_project_rename_category_by_nameDelegate == null)) {
+                this.onBeginmc_project_rename_category_by_nameDelegate = new System.ServiceModel.ClientBase<MantisConnectPortType>.BeginOperationDelegate(this.OnBeginmc_project_rename_category_by_name);
+            }
+            if ((this.onEndmc_project_rename_category_by_nameDelegate == null)) {
+                this.onEndmc_project_rename_category_by_nameDelegate = new System.ServiceModel.ClientBase<MantisConnectPortType>.EndOperationDelegate(this.OnEndmc_project_rename_category_by_name);
+            }
+            if ((this.onmc_project_rename_category_by_nameCompletedDelegate == null)) {
+                this.onmc_project_rename_category_by_nameCompletedDelegate = new System.Threading.SendOrPostCallback(this.Onmc_project_rename_category_by_nameCompleted);
+            }
+            base.InvokeAsync(this.onBeginmc_project_rename_category_by_nameDelegate, new object[] {
+                        username,
+                        password,
+                        project_id,
+                        p_category_name,
+                        p_category_name_new,
+                        p_assigned_to}, this.onEndmc_project_rename_category_by_nameDelegate, this.onmc_project_rename_category_by_nameCompletedDelegate, userState);
+        }
+
+        /// <remarks/>
+        public ProjectVersionData[] mc_project_get_versions(string username, string password, string project_id) {
+            return base.Channel.mc_project_get_versions(username, password, project_id);
+        }
+
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult Beginmc_project_get_versions(string username, string password, string project_id, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.Beginmc_project_get_versions(username, password, project_id, callback, asyncState);
+        }
+
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public ProjectVersionData[] Endmc_project_get_versions(System.IAsyncResult result) {
+            return base.Channel.Endmc_project_get_versions(result);
+        }
+
+        private System.IAsyncResult OnBeginmc_project_get_versions(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            string username = ((string)(inValues[0]));
+            string password = ((string)(inValues[1]));
+            string project_id = ((string)(inValues[2]));
+            return this.Beginmc_project_get_versions(username, password, project_id, callback, asyncState);
+        }
+
+        private object[] OnEndmc_project_get_versions(System.IAsyncResult result) {
+            ProjectVersionData[] retVal = this.Endmc_project_get_versions(result);
+            return new object[] {
+                    retVal};
+        }
+
+        private void Onmc_project_get_versionsCompleted(object state) {
+            if ((this.mc_project_get_versionsCompleted != null)) {
+                System.ServiceModel.ClientBase<MantisConnectPortType>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MantisConnectPortType>.InvokeAsyncCompletedEventArgs)(state));
+                this.mc_project_get_versionsCompleted(this, new mc_project_get_versionsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+
+        /// <remarks/>
+        public void mc_project_get_versionsAsync(string username, string password, string project_id) {
+            this.mc_project_get_versionsAsync(username, password, project_id, null);
+        }
+
+        /// <remarks/>
+        public void mc_project_get_versionsAsync(string username, string password, string project_id, object userState) {
+            if ((this.onBeginmc_project_get_versionsDelegate == null)) {
+                this.onBeginmc_project_get_versionsDelegate = new System.ServiceModel.ClientBase<MantisConnectPortType>.BeginOperationDelegate(this.OnBeginmc_project_get_versions);
+            }
+            if ((this.onEndmc_project_get_versionsDelegate == null)) {
+                this.onEndmc_project_get_versionsDelegate = new System.ServiceModel.ClientBase<MantisConnectPortType>.EndOperationDelegate(this.OnEndmc_project_get_versions);
+            }
+            if ((this.onmc_project_get_versionsCompletedDelegate == null)) {
+                this.onmc_project_get_versionsCompletedDelegate = new System.Threading.SendOrPostCallback(this.Onmc_project_get_versionsCompleted);
+            }
+            base.InvokeAsync(this.onBeginmc_project_get_versionsDelegate, new object[] {
+                        username,
+                        password,
+                        project_id}, this.onEndmc_project_get_versionsDelegate, this.onmc_project_get_versionsCompletedDelegate, userState);
+        }
+
+        /// <remarks/>
+        public string mc_project_version_add(string username, string password, ProjectVersionData version) {
+            return base.Channel.mc_project_version_add(username, password, version);
+        }
+
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult Beginmc_project_version_add(string username, string password, ProjectVersionData version, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.Beginmc_project_version_add(username, password, version, callback, asyncState);
+        }
+
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public string Endmc_project_version_add(System.IAsyncResult result) {
+            return base.Channel.Endmc_project_version_add(result);
+        }
+
+        private System.IAsyncResult OnBeginmc_project_version_add(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            string username = ((string)(inValues[0]));
+            string password = ((string)(inValues[1]));
+            ProjectVersionData version = ((ProjectVersionData)(inValues[2]));
+            return this.Beginmc_project_version_add(username, password, version, callback, asyncState);
+        }
+
+        private object[] OnEndmc_project_version_add(System.IAsyncResult result) {
+            string retVal = this.Endmc_project_version_add(result);
+            return new object[] {
+                    retVal};
+        }
+
+        private void Onmc_project_version_addCompleted(object state) {
+            if ((this.mc_project_version_addCompleted != null)) {
+                System.ServiceModel.ClientBase<MantisConnectPortType>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MantisConnectPortType>.InvokeAsyncCompletedEventArgs)(state));
+                this.mc_project_version_addCompleted(this, new mc_project_version_addCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+
+        /// <remarks/>
+        public void mc_project_version_addAsync(string username, string password, ProjectVersionData version) {
+            this.mc_project_version_addAsync(username, password, version, null);
+        }
+
+        /// <remarks/>
+        public void mc_project_version_addAsync(string username, string password, ProjectVersionData version, object userState) {
+            if ((this.onBeginmc_project_version_addDelegate == null)) {
+                this.onBeginmc_project_version_addDelegate = new System.ServiceModel.ClientBase<MantisConnectPortType>.BeginOperationDelegate(this.OnBeginmc_project_version_add);
+            }
+            if ((this.onEndmc_project_version_addDelegate == null)) {
+                this.onEndmc_project_version_addDelegate = new System.ServiceModel.ClientBase<MantisConnectPortType>.EndOperationDelegate(this.OnEndmc_project_version_add);
+            }
+            if ((this.onmc_project_version_addCompletedDelegate == null)) {
+                this.onmc_project_version_addCompletedDelegate = new System.Threading.SendOrPostCallback(this.Onmc_project_version_addCompleted);
+            }
+            base.InvokeAsync(this.onBeginmc_project_version_addDelegate, new object[] {
+                        username,
+                        password,
+                        version}, this.onEndmc_project_version_addDelegate, this.onmc_project_version_addCompletedDelegate, userState);
+        }
+
+        /// <remarks/>
+        public bool mc_project_version_update(string username, string password, string version_id, ProjectVersionData version) {
+            return base.Channel.mc_project_version_update(username, password, version_id, version);
+        }
+
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult Beginmc_project_version_update(string username, string password, string version_id, ProjectVersionData version, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.Beginmc_project_version_update(username, password, version_id, version, callback, asyncState);
+        }
+
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public bool Endmc_project_version_update(System.IAsyncResult result) {
+            return base.Channel.Endmc_project_version_update(result);
+        }
+
+        private System.IAsyncResult OnBeginmc_project_version_update(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            string username = ((string)(inValues[0]));
+            string password = ((string)(inValues[1]));
+            string version_id = ((string)(inValues[2]));
+            ProjectVersionData version = ((ProjectVersionData)(inValues[3]));
+            return this.Beginmc_project_version_update(username, password, version_id, version, callback, asyncState);
+        }
+
+        private object[] OnEndmc_project_version_update(System.IAsyncResult result) {
+            bool retVal = this.Endmc_project_version_update(result);
+            return new object[] {
+                    retVal};
+        }
+
+        private void Onmc_project_version_updateCompleted(object state) {
+            if ((this.mc_project_version_updateCompleted != null)) {
+                System.ServiceModel.ClientBase<MantisConnectPortType>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MantisConnectPortType>.InvokeAsyncCompletedEventArgs)(state));
+                this.mc_project_version_updateCompleted(this, new mc_project_version_updateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+
+        /// <remarks/>
+        public void mc_project_version_updateAsync(string username, string password, string version_id, ProjectVersionData version) {
+            this.mc_project_version_updateAsync(username, password, version_id, version, null);
+        }
+
+        /// <remarks/>
+        public void mc_project_version_updateAsync(string username, string password, string version_id, ProjectVersionData version, object userState) {
+            if ((this.onBeginmc_project_version_updateDelegate == null)) {
+                this.onBeginmc_project_version_updateDelegate = new System.ServiceModel.ClientBase<MantisConnectPortType>.BeginOperationDelegate(this.OnBeginmc_project_version_update);
+            }
+            if ((this.onEndmc_project_version_updateDelegate == null)) {
+                this.onEndmc_project_version_updateDelegate = new System.ServiceModel.ClientBase<MantisConnectPortType>.EndOperationDelegate(this.OnEndmc_project_version_update);
+            }
+            if ((this.onmc_project_version_updateCompletedDelegate == null)) {
+                this.onmc_project_version_updateCompletedDelegate = new System.Threading.SendOrPostCallback(this.Onmc_project_version_updateCompleted);
+            }
+            base.InvokeAsync(this.onBeginmc_project_version_updateDelegate, new object[] {
+                        username,
+                        password,
+                        version_id,
+                        version}, this.onEndmc_project_version_updateDelegate, this.onmc_project_version_updateCompletedDelegate, userState);
+        }
+
+        /// <remarks/>
+        public bool mc_project_version_delete(string username, string password, string version_id) {
+            return base.Channel.mc_project_version_delete(username, password, version_id);
+        }
+
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult Beginmc_project_version_delete(string username, string password, string version_id, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.Beginmc_project_version_delete(username, password, version_id, callback, asyncState);
+        }
+
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public bool Endmc_project_version_delete(System.IAsyncResult result) {
+            return base.Channel.Endmc_project_version_delete(result);
+        }
+
+        private System.IAsyncResult OnBeginmc_project_version_delete(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            string username = ((string)(inValues[0]));
+            string password = ((string)(inValues[1]));
+            string version_id = ((string)(inValues[2]));
+            return this.Beginmc_project_version_delete(username, password, version_id, callback, asyncState);
+        }
+
+        private object[] OnEndmc_project_version_delete(System.IAsyncResult result) {
+            bool retVal = this.Endmc_project_version_delete(result);
+            return new object[] {
+                    retVal};
+        }
+
+        private void Onmc_project_version_deleteCompleted(object state) {
+            if ((this.mc_project_version_deleteCompleted != null)) {
+                System.ServiceModel.ClientBase<MantisConnectPortType>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MantisConnectPortType>.InvokeAsyncCompletedEventArgs)(state));
+                this.mc_project_version_deleteCompleted(this, new mc_project_version_deleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+
+        /// <remarks/>
+        public void mc_project_version_deleteAsync(string username, string password, string version_id) {
+            this.mc_project_version_deleteAsync(username, password, version_id, null);
+        }
+
+        /// <remarks/>
+        public void mc_project_version_deleteAsync(string username, string password, string version_id, object userState) {
+            if ((this.onBeginmc_project_version_deleteDelegate == null)) {
+                this.onBeginmc_project_version_deleteDelegate = new System.ServiceModel.ClientBase<MantisConnectPortType>.BeginOperationDelegate(this.OnBeginmc_project_version_delete);
+            }
+            if ((this.onEndmc_project_version_deleteDelegate == null)) {
+                this.onEndmc_project_version_deleteDelegate = new System.ServiceModel.ClientBase<MantisConnectPortType>.EndOperationDelegate(this.OnEndmc_project_version_delete);
+            }
+            if ((this.onmc_project_version_deleteCompletedDelegate == null)) {
+                this.onmc_project_version_deleteCompletedDelegate = new System.Threading.SendOrPostCallback(this.Onmc_project_version_deleteCompleted);
+            }
+            base.InvokeAsync(this.onBeginmc_project_version_deleteDelegate, new object[] {
+                        username,
+                        password,
+                        version_id}, this.onEndmc_project_version_deleteDelegate, this.onmc_project_version_deleteCompletedDelegate, userState);
+        }
+
+        /// <remarks/>
+        public ProjectVersionData[] mc_project_get_released_versions(string username, string password, string project_id) {
+            return base.Channel.mc_project_get_released_versions(username, password, project_id);
+        }
+
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult Beginmc_project_get_released_versions(string username, string password, string project_id, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.Beginmc_project_get_released_versions(username, password, project_id, callback, asyncState);
+        }
+
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public ProjectVersionData[] Endmc_project_get_released_versions(System.IAsyncResult result) {
+            return base.Channel.Endmc_project_get_released_versions(result);
+        }
+
+        private System.IAsyncResult OnBeginmc_project_get_released_versions(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            string username = ((string)(inValues[0]));
+            string password = ((string)(inValues[1]));
+            string project_id = ((string)(inValues[2]));
+            return this.Beginmc_project_get_released_versions(username, password, project_id, callback, asyncState);
+        }
+
+        private object[] OnEndmc_project_get_released_versions(System.IAsyncResult result) {
+            ProjectVersionData[] retVal = this.Endmc_project_get_released_versions(result);
+            return new object[] {
+                    retVal};
+        }
+
+        private void Onmc_project_get_released_versionsCompleted(object state) {
+            if ((this.mc_project_get_released_versionsCompleted != null)) {
+                System.ServiceModel.ClientBase<MantisConnectPortType>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MantisConnectPortType>.InvokeAsyncCompletedEventArgs)(state));
+                this.mc_project_get_released_versionsCompleted(this, new mc_project_get_released_versionsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+
+        /// <remarks/>
+        public void mc_project_get_released_versionsAsync(string username, string password, string project_id) {
+            this.mc_project_get_released_versionsAsync(username, password, project_id, null);
+        }
+
+        /// <remarks/>
+        public void mc_project_get_released_versionsAsync(string username, string password, string project_id, object userState) {
+            if ((this.onBeginmc_project_get_released_versionsDelegate == null)) {
+                this.onBeginmc_project_get_released_versionsDelegate = new System.ServiceModel.ClientBase<MantisConnectPortType>.BeginOperationDelegate(this.OnBeginmc_project_get_released_versions);
+            }
+            if ((this.onEndmc_project_get_released_versionsDelegate == null)) {
+                this.onEndmc_project_get_released_versionsDelegate = new System.ServiceModel.ClientBase<MantisConnectPortType>.EndOperationDelegate(this.OnEndmc_project_get_released_versions);
+            }
+            if ((this.onmc_project_get_released_versionsCompletedDelegate == null)) {
+                this.onmc_project_get_released_versionsCompletedDelegate = new System.Threading.SendOrPostCallback(this.Onmc_project_get_released_versionsCompleted);
+            }
+            base.InvokeAsync(this.onBeginmc_project_get_released_versionsDelegate, new object[] {
+                        username,
+                        password,
+                        project_id}, this.onEndmc_project_get_released_versionsDelegate, this.onmc_project_get_released_versionsCompletedDelegate, userState);
+        }
+
+        /// <remarks/>
+        public ProjectVersionData[] mc_project_get_unreleased_versions(string username, string password, string project_id) {
+            return base.Channel.mc_project_get_unreleased_versions(username, password, project_id);
+        }
+
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult Beginmc_project_get_unreleased_versions(string username, string password, string project_id, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.Beginmc_project_get_unreleased_versions(username, password, project_id, callback, asyncState);
+        }
+
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public ProjectVersionData[] Endmc_project_get_unreleased_versions(System.IAsyncResult result) {
+            return base.Channel.Endmc_project_get_unreleased_versions(result);
+        }
+
+        private System.IAsyncResult OnBeginmc_project_get_unreleased_versions(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            string username = ((string)(inValues[0]));
+            string password = ((string)(inValues[1]));
+            string project_id = ((string)(inValues[2]));
+            return this.Beginmc_project_get_unreleased_versions(username, password, project_id, callback, asyncState);
+        }
+
+        private object[] OnEndmc_project_get_unreleased_versions(System.IAsyncResult result) {
+            ProjectVersionData[] retVal = this.Endmc_project_get_unreleased_versions(result);
+            return new object[] {
+                    retVal};
+        }
+
+        private void Onmc_project_get_unreleased_versionsCompleted(object state) {
+            if ((this.mc_project_get_unreleased_versionsCompleted != null)) {
+                System.ServiceModel.ClientBase<MantisConnectPortType>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MantisConnectPortType>.InvokeAsyncCompletedEventArgs)(state));
+                this.mc_project_get_unreleased_versionsCompleted(this, new mc_project_get_unreleased_versionsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+
+        /// <remarks/>
+        public void mc_project_get_unreleased_versionsAsync(string username, string password, string project_id) {
+            this.mc_project_get_unreleased_versionsAsync(username, password, project_id, null);
+        }
+
+        /// <remarks/>
+        public void mc_project_get_unreleased_versionsAsync(string username, string password, string project_id, object userState) {
+            if ((this.onBeginmc_project_get_unreleased_versionsDelegate == null)) {
+                this.onBeginmc_project_get_unreleased_versionsDelegate = new System.ServiceModel.ClientBase<MantisConnectPortType>.BeginOperationDelegate(this.OnBeginmc_project_get_unreleased_versions);
+            }
+            if ((this.onEndmc_project_get_unreleased_versionsDelegate == null)) {
+                this.onEndmc_project_get_unreleased_versionsDelegate = new System.ServiceModel.ClientBase<MantisConnectPortType>.EndOperationDelegate(this.OnEndmc_project_get_unreleased_versions);
+            }
+            if ((this.onmc_project_get_unreleased_versionsCompletedDelegate == null)) {
+                this.onmc_project_get_unreleased_versionsCompletedDelegate = new System.Threading.SendOrPostCallback(this.Onmc_project_get_unreleased_versionsCompleted);
+            }
+            base.InvokeAsync(this.onBeginmc_project_get_unreleased_versionsDelegate, new object[] {
+                        username,
+                        password,
+                        project_id}, this.onEndmc_project_get_unreleased_versionsDelegate, this.onmc_project_get_unreleased_versionsCompletedDelegate, userState);
+        }
+
+        /// <remarks/>
+        public ProjectAttachmentData[] mc_project_get_attachments(string username, string password, string project_id) {
+            return base.Channel.mc_project_get_attachments(username, password, project_id);
+        }
+
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult Beginmc_project_get_attachments(string username, string password, string project_id, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.Beginmc_project_get_attachments(username, password, project_id, callback, asyncState);
+        }
+
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public ProjectAttachmentData[] Endmc_project_get_attachments(System.IAsyncResult result) {
+            return base.Channel.Endmc_project_get_attachments(result);
+        }
+
+        private System.IAsyncResult OnBeginmc_project_get_attachments(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            string username = ((string)(inValues[0]));
+            string password = ((string)(inValues[1]));
+            string project_id = ((string)(inValues[2]));
+            return this.Beginmc_project_get_attachments(username, password, project_id, callback, asyncState);
+        }
+
+        private object[] OnEndmc_project_get_attachments(System.IAsyncResult result) {
+            ProjectAttachmentData[] retVal = this.Endmc_project_get_attachments(result);
+            return new object[] {
+                    retVal};
+        }
+
+        private void Onmc_project_get_attachmentsCompleted(object state) {
+            if ((this.mc_project_get_attachmentsCompleted != null)) {
+                System.ServiceModel.ClientBase<MantisConnectPortType>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MantisConnectPortType>.InvokeAsyncCompletedEventArgs)(state));
+                this.mc_project_get_attachmentsCompleted(this, new mc_project_get_attachmentsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+
+        /// <remarks/>
+        public void mc_project_get_attachmentsAsync(string username, string password, string project_id) {
+            this.mc_project_get_attachmentsAsync(username, password, project_id, null);
+        }
+
+        /// <remarks/>
+        public void mc_project_get_attachmentsAsync(string username, string password, string project_id, object userState) {
+            if ((this.onBeginmc_project_get_attachmentsDelegate == null)) {
+                this.onBeginmc_project_get_attachmentsDelegate = new System.ServiceModel.ClientBase<MantisConnectPortType>.BeginOperationDelegate(this.OnBeginmc_project_get_attachments);
+            }
+            if ((this.onEndmc_project_get_attachmentsDelegate == null)) {
+                this.onEndmc_project_get_attachmentsDelegate = new System.ServiceModel.ClientBase<MantisConnectPortType>.EndOperationDelegate(this.OnEndmc_project_get_attachments);
+            }
+            if ((this.onmc_project_get_attachmentsCompletedDelegate == null)) {
+                this.onmc_project_get_attachmentsCompletedDelegate = new System.Threading.SendOrPostCallback(this.Onmc_project_get_attachmentsCompleted);
+            }
+            base.InvokeAsync(this.onBeginmc_project_get_attachmentsDelegate, new object[] {
+                        username,
+                        password,
+                        project_id}, this.onEndmc_project_get_attachmentsDelegate, this.onmc_project_get_attachmentsCompletedDelegate, userState);
+        }
+
+        /// <remarks/>
+        public CustomFieldDefinitionData[] mc_project_get_custom_fields(string username, string password, string project_id) {
+            return base.Channel.mc_project_get_custom_fields(username, password, project_id);
+        }
+
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult Beginmc_project_get_custom_fields(string username, string password, string project_id, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.Beginmc_project_get_custom_fields(username, password, project_id, callback, asyncState);
+        }
+
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public CustomFieldDefinitionData[] Endmc_project_get_custom_fields(System.IAsyncResult result) {
+            return base.Channel.Endmc_project_get_custom_fields(result);
+        }
+
+        private System.IAsyncResult OnBeginmc_project_get_custom_fields(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            string username = ((string)(inValues[0]));
+            string password = ((string)(inValues[1]));
+            string project_id = ((string)(inValues[2]));
+            return this.Beginmc_project_get_custom_fields(username, password, project_id, callback, asyncState);
+        }
+
+        private object[] OnEndmc_project_get_custom_fields(System.IAsyncResult result) {
+            CustomFieldDefinitionData[] retVal = this.Endmc_project_get_custom_fields(result);
+            return new object[] {
+                    retVal};
+        }
+
+        private void Onmc_project_get_custom_fieldsCompleted(object state) {
+            if ((this.mc_project_get_custom_fieldsCompleted != null)) {
+                System.ServiceModel.ClientBase<MantisConnectPortType>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MantisConnectPortType>.InvokeAsyncCompletedEventArgs)(state));
+                this.mc_project_get_custom_fieldsCompleted(this, new mc_project_get_custom_fieldsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+
+        /// <remarks/>
+        public void mc_project_get_custom_fieldsAsync(string username, string password, string project_id) {
+            this.mc_project_get_custom_fieldsAsync(username, password, project_id, null);
+        }
+
+        /// <remarks/>
+        public void mc_project_get_custom_fieldsAsync(string username, string password, string project_id, object userState) {
+            if ((this.onBeginmc_project_get_custom_fieldsDelegate == null)) {
+                this.onBeginmc_project_get_custom_fieldsDelegate = new System.ServiceModel.ClientBase<MantisConnectPortType>.BeginOperationDelegate(this.OnBeginmc_project_get_custom_fields);
+            }
+            if ((this.onEndmc_project_get_custom_fieldsDelegate == null)) {
+                this.onEndmc_project_get_custom_fieldsDelegate = new System.ServiceModel.ClientBase<MantisConnectPortType>.EndOperationDelegate(this.OnEndmc_project_get_custom_fields);
+            }
+            if ((this.onmc_project_get_custom_fieldsCompletedDelegate == null)) {
+                this.onmc_project_get_custom_fieldsCompletedDelegate = new System.Threading.SendOrPostCallback(this.Onmc_project_get_custom_fieldsCompleted);
+            }
+            base.InvokeAsync(this.onBeginmc_project_get_custom_fieldsDelegate, new object[] {
+                        username,
+                        password,
+                        project_id}, this.onEndmc_project_get_custom_fieldsDelegate, this.onmc_project_get_custom_fieldsCompletedDelegate, userState);
+        }
+
+        /// <remarks/>
+        public byte[] mc_project_attachment_get(string username, string password, string project_attachment_id) {
+            return base.Channel.mc_project_attachment_get(username, password, project_attachment_id);
+        }
+
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult Beginmc_project_attachment_get(string username, string password, string project_attachment_id, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.Beginmc_project_attachment_get(username, password, project_attachment_id, callback, asyncState);
+        }
+
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public byte[] Endmc_project_attachment_get(System.IAsyncResult result) {
+            return base.Channel.Endmc_project_attachment_get(result);
+        }
+
+        private System.IAsyncResult OnBeginmc_project_attachment_get(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            string username = ((string)(inValues[0]));
+            string password = ((string)(inValues[1]));
+            string project_attachment_id = ((string)(inValues[2]));
+            return this.Beginmc_project_attachment_get(username, password, project_attachment_id, callback, asyncState);
+        }
+
+        private object[] OnEndmc_project_attachment_get(System.IAsyncResult result) {
+            byte[] retVal = this.Endmc_project_attachment_get(result);
+            return new object[] {
+                    retVal};
+        }
+
+        private void Onmc_project_attachment_getCompleted(object state) {
+            if ((this.mc_project_attachment_getCompleted != null)) {
+                System.ServiceModel.ClientBase<MantisConnectPortType>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MantisConnectPortType>.InvokeAsyncCompletedEventArgs)(state));
+                this.mc_project_attachment_getCompleted(this, new mc_project_attachment_getCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+
+        /// <remarks/>
+        public void mc_project_attachment_getAsync(string username, string password, string project_attachment_id) {
+            this.mc_project_attachment_getAsync(username, password, project_attachment_id, null);
+        }
+
+        /// <remarks/>
+        public void mc_project_attachment_getAsync(string username, string password, string project_attachment_id, object userState) {
+            if ((this.onBeginmc_project_attachment_getDelegate == null)) {
+                this.onBeginmc_project_attachment_getDelegate = new System.ServiceModel.ClientBase<MantisConnectPortType>.BeginOperationDelegate(this.OnBeginmc_project_attachment_get);
+            }
+            if ((this.onEndmc_project_attachment_getDelegate == null)) {
+                this.onEndmc_project_attachment_getDelegate = new System.ServiceModel.ClientBase<MantisConnectPortType>.EndOperationDelegate(this.OnEndmc_project_attachment_get);
+            }
+            if ((this.onmc_project_attachment_getCompletedDelegate == null)) {
+                this.onmc_project_attachment_getCompletedDelegate = new System.Threading.SendOrPostCallback(this.Onmc_project_attachment_getCompleted);
+            }
+            base.InvokeAsync(this.onBeginmc_project_attachment_getDelegate, new object[] {
+                        username,
+                        password,
+                        project_attachment_id}, this.onEndmc_project_attachment_getDelegate, this.onmc_project_attachment_getCompletedDelegate, userState);
+        }
+
+        /// <remarks/>
+        public string mc_project_attachment_add(string username, string password, string project_id, string name, string title, string description, string file_type, byte[] content) {
+            return base.Channel.mc_project_attachment_add(username, password, project_id, name, title, description, file_type, content);
+        }
+
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult Beginmc_project_attachment_add(string username, string password, string project_id, string name, string title, string description, string file_type, byte[] content, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.Beginmc_project_attachment_add(username, password, project_id, name, title, description, file_type, content, callback, asyncState);
+        }
+
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public string Endmc_project_attachment_add(System.IAsyncResult result) {
+            return base.Channel.Endmc_project_attachment_add(result);
+        }
+
+        private System.IAsyncResult OnBeginmc_project_attachment_add(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            string username = ((string)(inValues[0]));
+            string password = ((string)(inValues[1]));
+            string project_id = ((string)(inValues[2]));
+            string name = ((string)(inValues[3]));
+            string title = ((string)(inValues[4]));
+            string description = ((string)(inValues[5]));
+            string file_type = ((string)(inValues[6]));
+            byte[] content = ((byte[])(inValues[7]));
+            return this.Beginmc_project_attachment_add(username, password, project_id, name, title, description, file_type, content, callback, asyncState);
+        }
+
+        private object[] OnEndmc_project_attachment_add(System.IAsyncResult result) {
+            string retVal = this.Endmc_project_attachment_add(result);
+            return new object[] {
+                    retVal};
+        }
+
+        private void Onmc_project_attachment_addCompleted(object state) {
+            if ((this.mc_project_attachment_addCompleted != null)) {
+                System.ServiceModel.ClientBase<MantisConnectPortType>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MantisConnectPortType>.InvokeAsyncCompletedEventArgs)(state));
+                this.mc_project_attachment_addCompleted(this, new mc_project_attachment_addCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+
+        /// <remarks/>
+        public void mc_project_attachment_addAsync(string username, string password, string project_id, string name, string title, string description, string file_type, byte[] content) {
+            this.mc_project_attachment_addAsync(username, password, project_id, name, title, description, file_type, content, null);
+        }
+
+        /// <remarks/>
+        public void mc_project_attachment_addAsync(string username, string password, string project_id, string name, string title, string description, string file_type, byte[] content, object userState) {
+            if ((this.onBeginmc_project_attachment_addDelegate == null)) {
+                this.onBeginmc_project_attachment_addDelegate = new System.ServiceModel.ClientBase<MantisConnectPortType>.BeginOperationDelegate(this.OnBeginmc_project_attachment_add);
+            }
+            if ((this.onEndmc_project_attachment_addDelegate == null)) {
+                this.onEndmc_project_attachment_addDelegate = new System.ServiceModel.ClientBase<MantisConnectPortType>.EndOperationDelegate(this.OnEndmc_project_attachment_add);
+            }
+            if ((this.onmc_project_attachment_addCompletedDelegate == null)) {
+                this.onmc_project_attachment_addCompletedDelegate = new System.Threading.SendOrPostCallback(this.Onmc_project_attachment_addCompleted);
+            }
+            base.InvokeAsync(this.onBeginmc_project_attachment_addDelegate, new object[] {
+                        username,
+                        password,
+                        project_id,
+                        name,
+                        title,
+                        description,
+                        file_type,
+                        content}, this.onEndmc_project_attachment_addDelegate, this.onmc_project_attachment_addCompletedDelegate, userState);
+        }
+
+        /// <remarks/>
+        public bool mc_project_attachment_delete(string username, string password, string project_attachment_id) {
+            return base.Channel.mc_project_attachment_delete(username, password, project_attachment_id);
+        }
+
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult Beginmc_project_attachment_delete(string username, string password, string project_attachment_id, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.Beginmc_project_attachment_delete(username, password, project_attachment_id, callback, asyncState);
+        }
+
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public bool Endmc_project_attachment_delete(System.IAsyncResult result) {
+            return base.Channel.Endmc_project_attachment_delete(result);
+        }
+
+        private System.IAsyncResult OnBeginmc_project_attachment_delete(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            string username = ((string)(inValues[0]));
+            string password = ((string)(inValues[1]));
+            string project_attachment_id = ((string)(inValues[2]));
+            return this.Beginmc_project_attachment_delete(username, password, project_attachment_id, callback, asyncState);
+        }
+
+        private object[] OnEndmc_project_attachment_delete(System.IAsyncResult result) {
+            bool retVal = this.Endmc_project_attachment_delete(result);
+            return new object[] {
+                    retVal};
+        }
+
+        private void Onmc_project_attachment_deleteCompleted(object state) {
+            if ((this.mc_project_attachment_deleteCompleted != null)) {
+                System.ServiceModel.ClientBase<MantisConnectPortType>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MantisConnectPortType>.InvokeAsyncCompletedEventArgs)(state));
+                this.mc_project_attachment_deleteCompleted(this, new mc_project_attachment_deleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+
+        /// <remarks/>
+        public void mc_project_attachment_deleteAsync(string username, string password, string project_attachment_id) {
+            this.mc_project_attachment_deleteAsync(username, password, project_attachment_id, null);
+        }
+
+        /// <remarks/>
+        public void mc_project_attachment_deleteAsync(string username, string password, string project_attachment_id, object userState) {
+            if ((this.onBeginmc_project_attachment_deleteDelegate == null)) {
+                this.onBeginmc_project_attachment_deleteDelegate = new System.ServiceModel.ClientBase<MantisConnectPortType>.BeginOperationDelegate(this.OnBeginmc_project_attachment_delete);
+            }
+            if ((this.onEndmc_project_attachment_deleteDelegate == null)) {
+                this.onEndmc_project_attachment_deleteDelegate = new System.ServiceModel.ClientBase<MantisConnectPortType>.EndOperationDelegate(this.OnEndmc_project_attachment_delete);
+            }
+            if ((this.onmc_project_attachment_deleteCompletedDelegate == null)) {
+                this.onmc_project_attachment_deleteCompletedDelegate = new System.Threading.SendOrPostCallback(this.Onmc_project_attachment_deleteCompleted);
+            }
+            base.InvokeAsync(this.onBeginmc_project_attachment_deleteDelegate, new object[] {
+                        username,
+                        password,
+                        project_attachment_id}, this.onEndmc_project_attachment_deleteDelegate, this.onmc_project_attachment_deleteCompletedDelegate, userState);
+        }
+
+        /// <remarks/>
+        public string[] mc_project_get_all_subprojects(string username, string password, string project_id) {
+            return base.Channel.mc_project_get_all_subprojects(username, password, project_id);
+        }
+
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult Beginmc_project_get_all_subprojects(string username, string password, string project_id, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.Beginmc_project_get_all_subprojects(username, password, project_id, callback, asyncState);
+        }
+
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public string[] Endmc_project_get_all_subprojects(System.IAsyncResult result) {
+            return base.Channel.Endmc_project_get_all_subprojects(result);
+        }
+
+        private System.IAsyncResult OnBeginmc_project_get_all_subprojects(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            string username = ((string)(inValues[0]));
+            string password = ((string)(inValues[1]));
+            string project_id = ((string)(inValues[2]));
+            return this.Beginmc_project_get_all_subprojects(username, password, project_id, callback, asyncState);
+        }
+
+        private object[] OnEndmc_project_get_all_subprojects(System.IAsyncResult result) {
+            string[] retVal = this.Endmc_project_get_all_subprojects(result);
+            return new object[] {
+                    retVal};
+        }
+
+        private void Onmc_project_get_all_subprojectsCompleted(object state) {
+            if ((this.mc_project_get_all_subprojectsCompleted != null)) {
+                System.ServiceModel.ClientBase<MantisConnectPortType>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MantisConnectPortType>.InvokeAsyncCompletedEventArgs)(state));
+                this.mc_project_get_all_subprojectsCompleted(this, new mc_project_get_all_subprojectsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+
+        /// <remarks/>
+        public void mc_project_get_all_subprojectsAsync(string username, string password, string project_id) {
+            this.mc_project_get_all_subprojectsAsync(username, password, project_id, null);
+        }
+
+        /// <remarks/>
+        public void mc_project_get_all_subprojectsAsync(string username, string password, string project_id, object userState) {
+            if ((this.onBeginmc_project_get_all_subprojectsDelegate == null)) {
+                this.onBeginmc_project_get_all_subprojectsDelegate = new System.ServiceModel.ClientBase<MantisConnectPortType>.BeginOperationDelegate(this.OnBeginmc_project_get_all_subprojects);
+            }
+            if ((this.onEndmc_project_get_all_subprojectsDelegate == null)) {
+                this.onEndmc_project_get_all_subprojectsDelegate = new System.ServiceModel.ClientBase<MantisConnectPortType>.EndOperationDelegate(this.OnEndmc_project_get_all_subprojects);
+            }
+            if ((this.onmc_project_get_all_subprojectsCompletedDelegate == null)) {
+                this.onmc_project_get_all_subprojectsCompletedDelegate = new System.Threading.SendOrPostCallback(this.Onmc_project_get_all_subprojectsCompleted);
+            }
+            base.InvokeAsync(this.onBeginmc_project_get_all_subprojectsDelegate, new object[] {
+                        username,
+                        password,
+                        project_id}, this.onEndmc_project_get_all_subprojectsDelegate, this.onmc_project_get_all_subprojectsCompletedDelegate, userState);
+        }
+
+        /// <remarks/>
+        public FilterData[] mc_filter_get(string username, string password, string project_id) {
+            return base.Channel.mc_filter_get(username, password, project_id);
+        }
+
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult Beginmc_filter_get(string username, string password, string project_id, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.Beginmc_filter_get(username, password, project_id, callback, asyncState);
+        }
+
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public FilterData[] Endmc_filter_get(System.IAsyncResult result) {
+            return base.Channel.Endmc_filter_get(result);
+        }
+
+        private System.IAsyncResult OnBeginmc_filter_get(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            string username = ((string)(inValues[0]));
+            string password = ((string)(inValues[1]));
+            string project_id = ((string)(inValues[2]));
+            return this.Beginmc_filter_get(username, password, project_id, callback, asyncState);
+        }
+
+        private object[] OnEndmc_filter_get(System.IAsyncResult result) {
+            FilterData[] retVal = this.Endmc_filter_get(result);
+            return new object[] {
+                    retVal};
+        }
+
+        private void Onmc_filter_getCompleted(object state) {
+            if ((this.mc_filter_getCompleted != null)) {
+                System.ServiceModel.ClientBase<MantisConnectPortType>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MantisConnectPortType>.InvokeAsyncCompletedEventArgs)(state));
+                this.mc_filter_getCompleted(this, new mc_filter_getCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+
+        /// <remarks/>
+        public void mc_filter_getAsync(string username, string password, string project_id) {
+            this.mc_filter_getAsync(username, password, project_id, null);
+        }
+
+        /// <remarks/>
+        public void mc_filter_getAsync(string username, string password, string project_id, object userState) {
+            if ((this.onBeginmc_filter_getDelegate == null)) {
+                this.onBeginmc_filter_getDelegate = new System.ServiceModel.ClientBase<MantisConnectPortType>.BeginOperationDelegate(this.OnBeginmc_filter_get);
+            }
+            if ((this.onEndmc_filter_getDelegate == null)) {
+                this.onEndmc_filter_getDelegate = new System.ServiceModel.ClientBase<MantisConnectPortType>.EndOperationDelegate(this.OnEndmc_filter_get);
+            }
+            if ((this.onmc_filter_getCompletedDelegate == null)) {
+                this.onmc_filter_getCompletedDelegate = new System.Threading.SendOrPostCallback(this.Onmc_filter_getCompleted);
+            }
+            base.InvokeAsync(this.onBeginmc_filter_getDelegate, new object[] {
+                        username,
+                        password,
+                        project_id}, this.onEndmc_filter_getDelegate, this.onmc_filter_getCompletedDelegate, userState);
+        }
+
+        /// <remarks/>
+        public IssueData[] mc_filter_get_issues(string username, string password, string project_id, string filter_id, string page_number, string per_page) {
+            return base.Channel.mc_filter_get_issues(username, password, project_id, filter_id, page_number, per_page);
+        }
+
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult Beginmc_filter_get_issues(string username, string password, string project_id, string filter_id, string page_number, string per_page, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.Beginmc_filter_get_issues(username, password, project_id, filter_id, page_number, per_page, callback, asyncState);
+        }
+
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public IssueData[] Endmc_filter_get_issues(System.IAsyncResult result) {
+            return base.Channel.Endmc_filter_get_issues(result);
+        }
+
+        private System.IAsyncResult OnBeginmc_filter_get_issues(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            string username = ((string)(inValues[0]));
+            string password = ((string)(inValues[1]));
+            string project_id = ((string)(inValues[2]));
+            string filter_id = ((string)(inValues[3]));
+            string page_number = ((string)(inValues[4]));
+            string per_page = ((string)(inValues[5]));
+            return this.Beginmc_filter_get_issues(username, password, project_id, filter_id, page_number, per_page, callback, asyncState);
+        }
+
+        private object[] OnEndmc_filter_get_issues(System.IAsyncResult result) {
+            IssueData[] retVal = this.Endmc_filter_get_issues(result);
+            return new object[] {
+                    retVal};
+        }
+
+        private void Onmc_filter_get_issuesCompleted(object state) {
+            if ((this.mc_filter_get_issuesCompleted != null)) {
+                System.ServiceModel.ClientBase<MantisConnectPortType>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MantisConnectPortType>.InvokeAsyncCompletedEventArgs)(state));
+                this.mc_filter_get_issuesCompleted(this, new mc_filter_get_issuesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+
+        /// <remarks/>
+        public void mc_filter_get_issuesAsync(string username, string password, string project_id, string filter_id, string page_number, string per_page) {
+            this.mc_filter_get_issuesAsync(username, password, project_id, filter_id, page_number, per_page, null);
+        }
+
+        /// <remarks/>
+        public void mc_filter_get_issuesAsync(string username, string password, string project_id, string filter_id, string page_number, string per_page, object userState) {
+            if ((this.onBeginmc_filter_get_issuesDelegate == null)) {
+                this.onBeginmc_filter_get_issuesDelegate = new System.ServiceModel.ClientBase<MantisConnectPortType>.BeginOperationDelegate(this.OnBeginmc_filter_get_issues);
+            }
+            if ((this.onEndmc_filter_get_issuesDelegate == null)) {
+                this.onEndmc_filter_get_issuesDelegate = new System.ServiceModel.ClientBase<MantisConnectPortType>.EndOperationDelegate(this.OnEndmc_filter_get_issues);
+            }
+            if ((this.onmc_filter_get_issuesCompletedDelegate == null)) {
+                this.onmc_filter_get_issuesCompletedDelegate = new System.Threading.SendOrPostCallback(this.Onmc_filter_get_issuesCompleted);
+            }
+            base.InvokeAsync(this.onBeginmc_filter_get_issuesDelegate, new object[] {
+                        username,
+                        password,
+                        project_id,
+                        filter_id,
+                        page_number,
+                        per_page}, this.onEndmc_filter_get_issuesDelegate, this.onmc_filter_get_issuesCompletedDelegate, userState);
+        }
+
+        /// <remarks/>
+        public IssueHeaderData[] mc_filter_get_issue_headers(string username, string password, string project_id, string filter_id, string page_number, string per_page) {
+            return base.Channel.mc_filter_get_issue_headers(username, password, project_id, filter_id, page_number, per_page);
+        }
+
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult Beginmc_filter_get_issue_headers(string username, string password, string project_id, string filter_id, string page_number, string per_page, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.Beginmc_filter_get_issue_headers(username, password, project_id, filter_id, page_number, per_page, callback, asyncState);
+        }
+
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public IssueHeaderData[] Endmc_filter_get_issue_headers(System.IAsyncResult result) {
+            return base.Channel.Endmc_filter_get_issue_headers(result);
+        }
+
+        private System.IAsyncResult OnBeginmc_filter_get_issue_headers(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            string username = ((string)(inValues[0]));
+            string password = ((string)(inValues[1]));
+            string project_id = ((string)(inValues[2]));
+            string filter_id = ((string)(inValues[3]));
+            string page_number = ((string)(inValues[4]));
+            string per_page = ((string)(inValues[5]));
+            return this.Beginmc_filter_get_issue_headers(username, password, project_id, filter_id, page_number, per_page, callback, asyncState);
+        }
+
+        private object[] OnEndmc_filter_get_issue_headers(System.IAsyncResult result) {
+            IssueHeaderData[] retVal = this.Endmc_filter_get_issue_headers(result);
+            return new object[] {
+                    retVal};
+        }
+
+        private void Onmc_filter_get_issue_headersCompleted(object state) {
+            if ((this.mc_filter_get_issue_headersCompleted != null)) {
+                System.ServiceModel.ClientBase<MantisConnectPortType>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MantisConnectPortType>.InvokeAsyncCompletedEventArgs)(state));
+                this.mc_filter_get_issue_headersCompleted(this, new mc_filter_get_issue_headersCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+
+        /// <remarks/>
+        public void mc_filter_get_issue_headersAsync(string username, string password, string project_id, string filter_id, string page_number, string per_page) {
+            this.mc_filter_get_issue_headersAsync(username, password, project_id, filter_id, page_number, per_page, null);
+        }
+
+        /// <remarks/>
+        public void mc_filter_get_issue_headersAsync(string username, string password, string project_id, string filter_id, string page_number, string per_page, object userState) {
+            if ((this.onBeginmc_filter_get_issue_headersDelegate == null)) {
+                this.onBeginmc_filter_get_issue_headersDelegate = new System.ServiceModel.ClientBase<MantisConnectPortType>.BeginOperationDelegate(this.OnBeginmc_filter_get_issue_headers);
+            }
+            if ((this.onEndmc_filter_get_issue_headersDelegate == null)) {
+                this.onEndmc_filter_get_issue_headersDelegate = new System.ServiceModel.ClientBase<MantisConnectPortType>.EndOperationDelegate(this.OnEndmc_filter_get_issue_headers);
+            }
+            if ((this.onmc_filter_get_issue_headersCompletedDelegate == null)) {
+                this.onmc_filter_get_issue_headersCompletedDelegate = new System.Threading.SendOrPostCallback(this.Onmc_filter_get_issue_headersCompleted);
+            }
+            base.InvokeAsync(this.onBeginmc_filter_get_issue_headersDelegate, new object[] {
+                        username,
+                        password,
+                        project_id,
+                        filter_id,
+                        page_number,
+                        per_page}, this.onEndmc_filter_get_issue_headersDelegate, this.onmc_filter_get_issue_headersCompletedDelegate, userState);
+        }
+
+        /// <remarks/>
+        public string mc_config_get_string(string username, string password, string config_var) {
+            return base.Channel.mc_config_get_string(username, password, config_var);
+        }
+
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult Beginmc_config_get_string(string username, string password, string config_var, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.Beginmc_config_get_string(username, password, config_var, callback, asyncState);
+        }
+
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public string Endmc_config_get_string(System.IAsyncResult result) {
+            return base.Channel.Endmc_config_get_string(result);
+        }
+
+        private System.IAsyncResult OnBeginmc_config_get_string(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            string username = ((string)(inValues[0]));
+            string password = ((string)(inValues[1]));
+            string config_var = ((string)(inValues[2]));
+            return this.Beginmc_config_get_string(username, password, config_var, callback, asyncState);
+        }
+
+        private object[] OnEndmc_config_get_string(System.IAsyncResult result) {
+            string retVal = this.Endmc_config_get_string(result);
+            return new object[] {
+                    retVal};
+        }
+
+        private void Onmc_config_get_stringCompleted(object state) {
+            if ((this.mc_config_get_stringCompleted != null)) {
+                System.ServiceModel.ClientBase<MantisConnectPortType>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MantisConnectPortType>.InvokeAsyncCompletedEventArgs)(state));
+                this.mc_config_get_stringCompleted(this, new mc_config_get_stringCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+
+        /// <remarks/>
+        public void mc_config_get_stringAsync(string username, string password, string config_var) {
+            this.mc_config_get_stringAsync(username, password, config_var, null);
+        }
+
+        /// <remarks/>
+        public void mc_config_get_stringAsync(string username, string password, string config_var, object userState) {
+            if ((this.onBeginmc_config_get_stringDelegate == null)) {
+                this.onBeginmc_config_get_stringDelegate = new System.ServiceModel.ClientBase<MantisConnectPortType>.BeginOperationDelegate(this.OnBeginmc_config_get_string);
+            }
+            if ((this.onEndmc_config_get_stringDelegate == null)) {
+                this.onEndmc_config_get_stringDelegate = new System.ServiceModel.ClientBase<MantisConnectPortType>.EndOperationDelegate(this.OnEndmc_config_get_string);
+            }
+            if ((this.onmc_config_get_stringCompletedDelegate == null)) {
+                this.onmc_config_get_stringCompletedDelegate = new System.Threading.SendOrPostCallback(this.Onmc_config_get_stringCompleted);
+            }
+            base.InvokeAsync(this.onBeginmc_config_get_stringDelegate, new object[] {
+                        username,
+                        password,
+                        config_var}, this.onEndmc_config_get_stringDelegate, this.onmc_config_get_stringCompletedDelegate, userState);
+        }
+
+        /// <remarks/>
+        public bool mc_issue_checkin(string username, string password, string issue_id, string comment, bool @fixed) {
+            return base.Channel.mc_issue_checkin(username, password, issue_id, comment, @fixed);
+        }
+
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult Beginmc_issue_checkin(string username, string password, string issue_id, string comment, bool @fixed, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.Beginmc_issue_checkin(username, password, issue_id, comment, @fixed, callback, asyncState);
+        }
+
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public bool Endmc_issue_checkin(System.IAsyncResult result) {
+            return base.Channel.Endmc_issue_checkin(result);
+        }
+
+        private System.IAsyncResult OnBeginmc_issue_checkin(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            string username = ((string)(inValues[0]));
+            string password = ((string)(inValues[1]));
+            string issue_id = ((string)(inValues[2]));
+            string comment = ((string)(inValues[3]));
+            bool @fixed = ((bool)(inValues[4]));
+            return this.Beginmc_issue_checkin(username, password, issue_id, comment, @fixed, callback, asyncState);
+        }
+
+        private object[] OnEndmc_issue_checkin(System.IAsyncResult result) {
+            bool retVal = this.Endmc_issue_checkin(result);
+            return new object[] {
+                    retVal};
+        }
+
+        private void Onmc_issue_checkinCompleted(object state) {
+            if ((this.mc_issue_checkinCompleted != null)) {
+                System.ServiceModel.ClientBase<MantisConnectPortType>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MantisConnectPortType>.InvokeAsyncCompletedEventArgs)(state));
+                this.mc_issue_checkinCompleted(this, new mc_issue_checkinCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+
+        /// <remarks/>
+        public void mc_issue_checkinAsync(string username, string password, string issue_id, string comment, bool @fixed) {
+            this.mc_issue_checkinAsync(username, password, issue_id, comment, @fixed, null);
+        }
+
+        /// <remarks/>
+        public void mc_issue_checkinAsync(string username, string password, string issue_id, string comment, bool @fixed, object userState) {
+            if ((this.onBeginmc_issue_checkinDelegate == null)) {
+                this.onBeginmc_issue_checkinDelegate = new System.ServiceModel.ClientBase<MantisConnectPortType>.BeginOperationDelegate(this.OnBeginmc_issue_checkin);
+            }
+            if ((this.onEndmc_issue_checkinDelegate == null)) {
+                this.onEndmc_issue_checkinDelegate = new System.ServiceModel.ClientBase<MantisConnectPortType>.EndOperationDelegate(this.OnEndmc_issue_checkin);
+            }
+            if ((this.onmc_issue_checkinCompletedDelegate == null)) {
+                this.onmc_issue_checkinCompletedDelegate = new System.Threading.SendOrPostCallback(this.Onmc_issue_checkinCompleted);
+            }
+            base.InvokeAsync(this.onBeginmc_issue_checkinDelegate, new object[] {
+                        username,
+                        password,
+                        issue_id,
+                        comment,
+                        @fixed}, this.onEndmc_issue_checkinDelegate, this.onmc_issue_checkinCompletedDelegate, userState);
+        }
+
+        /// <remarks/>
+        public string mc_user_pref_get_pref(string username, string password, string project_id, string pref_name) {
+            return base.Channel.mc_user_pref_get_pref(username, password, project_id, pref_name);
+        }
+
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult Beginmc_user_pref_get_pref(string username, string password, string project_id, string pref_name, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.Beginmc_user_pref_get_pref(username, password, project_id, pref_name, callback, asyncState);
+        }
+
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public string Endmc_user_pref_get_pref(System.IAsyncResult result) {
+            return base.Channel.Endmc_user_pref_get_pref(result);
+        }
+
+        private System.IAsyncResult OnBeginmc_user_pref_get_pref(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            string username = ((string)(inValues[0]));
+            string password = ((string)(inValues[1]));
+            string project_id = ((string)(inValues[2]));
+            string pref_name = ((string)(inValues[3]));
+            return this.Beginmc_user_pref_get_pref(username, password, project_id, pref_name, callback, asyncState);
+        }
+
+        private object[] OnEndmc_user_pref_get_pref(System.IAsyncResult result) {
+            string retVal = this.Endmc_user_pref_get_pref(result);
+            return new object[] {
+                    retVal};
+        }
+
+        private void Onmc_user_pref_get_prefCompleted(object state) {
+            if ((this.mc_user_pref_get_prefCompleted != null)) {
+                System.ServiceModel.ClientBase<MantisConnectPortType>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MantisConnectPortType>.InvokeAsyncCompletedEventArgs)(state));
+                this.mc_user_pref_get_prefCompleted(this, new mc_user_pref_get_prefCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+
+        /// <remarks/>
+        public void mc_user_pref_get_prefAsync(string username, string password, string project_id, string pref_name) {
+            this.mc_user_pref_get_prefAsync(username, password, project_id, pref_name, null);
+        }
+
+        /// <remarks/>
+        public void mc_user_pref_get_prefAsync(string username, string password, string project_id, string pref_name, object userState) {
+            if ((this.onBeginmc_user_pref_get_prefDelegate == null)) {
+                this.onBeginmc_user_pref_get_prefDelegate = new System.ServiceModel.ClientBase<MantisConnectPortType>.BeginOperationDelegate(this.OnBeginmc_user_pref_get_pref);
+            }
+            if ((this.onEndmc_user_pref_get_prefDelegate == null)) {
+                this.onEndmc_user_pref_get_prefDelegate = new System.ServiceModel.ClientBase<MantisConnectPortType>.EndOperationDelegate(this.OnEndmc_user_pref_get_pref);
+            }
+            if ((this.onmc_user_pref_get_prefCompletedDelegate == null)) {
+                this.onmc_user_pref_get_prefCompletedDelegate = new System.Threading.SendOrPostCallback(this.Onmc_user_pref_get_prefCompleted);
+            }
+            base.InvokeAsync(this.onBeginmc_user_pref_get_prefDelegate, new object[] {
+                        username,
+                        password,
+                        project_id,
+                        pref_name}, this.onEndmc_user_pref_get_prefDelegate, this.onmc_user_pref_get_prefCompletedDelegate, userState);
+        }
+
+        /// <remarks/>
+        public ProfileDataSearchResult mc_user_profiles_get_all(string username, string password, string page_number, string per_page) {
+            return base.Channel.mc_user_profiles_get_all(username, password, page_number, per_page);
+        }
+
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult Beginmc_user_profiles_get_all(string username, string password, string page_number, string per_page, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.Beginmc_user_profiles_get_all(username, password, page_number, per_page, callback, asyncState);
+        }
+
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public ProfileDataSearchResult Endmc_user_profiles_get_all(System.IAsyncResult result) {
+            return base.Channel.Endmc_user_profiles_get_all(result);
+        }
+
+        private System.IAsyncResult OnBeginmc_user_profiles_get_all(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            string username = ((string)(inValues[0]));
+            string password = ((string)(inValues[1]));
+            string page_number = ((string)(inValues[2]));
+            string per_page = ((string)(inValues[3]));
+            return this.Beginmc_user_profiles_get_all(username, password, page_number, per_page, callback, asyncState);
+        }
+
+        private object[] OnEndmc_user_profiles_get_all(System.IAsyncResult result) {
+            ProfileDataSearchResult retVal = this.Endmc_user_profiles_get_all(result);
+            return new object[] {
+                    retVal};
+        }
+
+        private void Onmc_user_profiles_get_allCompleted(object state) {
+            if ((this.mc_user_profiles_get_allCompleted != null)) {
+                System.ServiceModel.ClientBase<MantisConnectPortType>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MantisConnectPortType>.InvokeAsyncCompletedEventArgs)(state));
+                this.mc_user_profiles_get_allCompleted(this, new mc_user_profiles_get_allCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+
+        /// <remarks/>
+        public void mc_user_profiles_get_allAsync(string username, string password, string page_number, string per_page) {
+            this.mc_user_profiles_get_allAsync(username, password, page_number, per_page, null);
+        }
+
+        /// <remarks/>
+        public void mc_user_profiles_get_allAsync(string username, string password, string page_number, string per_page, object userState) {
+            if ((this.onBeginmc_user_profiles_get_allDelegate == null)) {
+                this.onBeginmc_user_profiles_get_allDelegate = new System.ServiceModel.ClientBase<MantisConnectPortType>.BeginOperationDelegate(this.OnBeginmc_user_profiles_get_all);
+            }
+            if ((this.onEndmc_user_profiles_get_allDelegate == null)) {
+                this.onEndmc_user_profiles_get_allDelegate = new System.ServiceModel.ClientBase<MantisConnectPortType>.EndOperationDelegate(this.OnEndmc_user_profiles_get_all);
+            }
+            if ((this.onmc_user_profiles_get_allCompletedDelegate == null)) {
+                this.onmc_user_profiles_get_allCompletedDelegate = new System.Threading.SendOrPostCallback(this.Onmc_user_profiles_get_allCompleted);
+            }
+            base.InvokeAsync(this.onBeginmc_user_profiles_get_allDelegate, new object[] {
+                        username,
+                        password,
+                        page_number,
+                        per_page}, this.onEndmc_user_profiles_get_allDelegate, this.onmc_user_profiles_get_allCompletedDelegate, userState);
+        }
+
+        /// <remarks/>
+        public TagDataSearchResult mc_tag_get_all(string username, string password, string page_number, string per_page) {
+            return base.Channel.mc_tag_get_all(username, password, page_number, per_page);
+        }
+
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult Beginmc_tag_get_all(string username, string password, string page_number, string per_page, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.Beginmc_tag_get_all(username, password, page_number, per_page, callback, asyncState);
+        }
+
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public TagDataSearchResult Endmc_tag_get_all(System.IAsyncResult result) {
+            return base.Channel.Endmc_tag_get_all(result);
+        }
+
+        private System.IAsyncResult OnBeginmc_tag_get_all(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            string username = ((string)(inValues[0]));
+            string password = ((string)(inValues[1]));
+            string page_number = ((string)(inValues[2]));
+            string per_page = ((string)(inValues[3]));
+            return this.Beginmc_tag_get_all(username, password, page_number, per_page, callback, asyncState);
+        }
+
+        private object[] OnEndmc_tag_get_all(System.IAsyncResult result) {
+            TagDataSearchResult retVal = this.Endmc_tag_get_all(result);
+            return new object[] {
+                    retVal};
+        }
+
+        private void Onmc_tag_get_allCompleted(object state) {
+            if ((this.mc_tag_get_allCompleted != null)) {
+                System.ServiceModel.ClientBase<MantisConnectPortType>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MantisConnectPortType>.InvokeAsyncCompletedEventArgs)(state));
+                this.mc_tag_get_allCompleted(this, new mc_tag_get_allCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+
+        /// <remarks/>
+        public void mc_tag_get_allAsync(string username, string password, string page_number, string per_page) {
+            this.mc_tag_get_allAsync(username, password, page_number, per_page, null);
+        }
+
+        /// <remarks/>
+        public void mc_tag_get_allAsync(string username, string password, string page_number, string per_page, object userState) {
+            if ((this.onBeginmc_tag_get_allDelegate == null)) {
+                this.onBeginmc_tag_get_allDelegate = new System.ServiceModel.ClientBase<MantisConnectPortType>.BeginOperationDelegate(this.OnBeginmc_tag_get_all);
+            }
+            if ((this.onEndmc_tag_get_allDelegate == null)) {
+                this.onEndmc_tag_get_allDelegate = new System.ServiceModel.ClientBase<MantisConnectPortType>.EndOperationDelegate(this.OnEndmc_tag_get_all);
+            }
+            if ((this.onmc_tag_get_allCompletedDelegate == null)) {
+                this.onmc_tag_get_allCompletedDelegate = new System.Threading.SendOrPostCallback(this.Onmc_tag_get_allCompleted);
+            }
+            base.InvokeAsync(this.onBeginmc_tag_get_allDelegate, new object[] {
+                        username,
+                        password,
+                        page_number,
+                        per_page}, this.onEndmc_tag_get_allDelegate, this.onmc_tag_get_allCompletedDelegate, userState);
+        }
+
+        /// <remarks/>
+        public string mc_tag_add(string username, string password, TagData tag) {
+            return base.Channel.mc_tag_add(username, password, tag);
+        }
+
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult Beginmc_tag_add(string username, string password, TagData tag, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.Beginmc_tag_add(username, password, tag, callback, asyncState);
+        }
+
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public string Endmc_tag_add(System.IAsyncResult result) {
+            return base.Channel.Endmc_tag_add(result);
+        }
+
+        private System.IAsyncResult OnBeginmc_tag_add(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            string username = ((string)(inValues[0]));
+            string password = ((string)(inValues[1]));
+            TagData tag = ((TagData)(inValues[2]));
+            return this.Beginmc_tag_add(username, password, tag, callback, asyncState);
+        }
+
+        private object[] OnEndmc_tag_add(System.IAsyncResult result) {
+            string retVal = this.Endmc_tag_add(result);
+            return new object[] {
+                    retVal};
+        }
+
+        private void Onmc_tag_addCompleted(object state) {
+            if ((this.mc_tag_addCompleted != null)) {
+                System.ServiceModel.ClientBase<MantisConnectPortType>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MantisConnectPortType>.InvokeAsyncCompletedEventArgs)(state));
+                this.mc_tag_addCompleted(this, new mc_tag_addCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+
+        /// <remarks/>
+        public void mc_tag_addAsync(string username, string password, TagData tag) {
+            this.mc_tag_addAsync(username, password, tag, null);
+        }
+
+        /// <remarks/>
+        public void mc_tag_addAsync(string username, string password, TagData tag, object userState) {
+            if ((this.onBeginmc_tag_addDelegate == null)) {
+                this.onBeginmc_tag_addDelegate = new System.ServiceModel.ClientBase<MantisConnectPortType>.BeginOperationDelegate(this.OnBeginmc_tag_add);
+            }
+            if ((this.onEndmc_tag_addDelegate == null)) {
+                this.onEndmc_tag_addDelegate = new System.ServiceModel.ClientBase<MantisConnectPortType>.EndOperationDelegate(this.OnEndmc_tag_add);
+            }
+            if ((this.onmc_tag_addCompletedDelegate == null)) {
+                this.onmc_tag_addCompletedDelegate = new System.Threading.SendOrPostCallback(this.Onmc_tag_addCompleted);
+            }
+            base.InvokeAsync(this.onBeginmc_tag_addDelegate, new object[] {
+                        username,
+                        password,
+                        tag}, this.onEndmc_tag_addDelegate, this.onmc_tag_addCompletedDelegate, userState);
+        }
+
+        /// <remarks/>
+        public bool mc_tag_delete(string username, string password, string tag_id) {
+            return base.Channel.mc_tag_delete(username, password, tag_id);
+        }
+
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult Beginmc_tag_delete(string username, string password, string tag_id, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.Beginmc_tag_delete(username, password, tag_id, callback, asyncState);
+        }
+
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public bool Endmc_tag_delete(System.IAsyncResult result) {
+            return base.Channel.Endmc_tag_delete(result);
+        }
+
+        private System.IAsyncResult OnBeginmc_tag_delete(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            string username = ((string)(inValues[0]));
+            string password = ((string)(inValues[1]));
+            string tag_id = ((string)(inValues[2]));
+            return this.Beginmc_tag_delete(username, password, tag_id, callback, asyncState);
+        }
+
+        private object[] OnEndmc_tag_delete(System.IAsyncResult result) {
+            bool retVal = this.Endmc_tag_delete(result);
+            return new object[] {
+                    retVal};
+        }
+
+        private void Onmc_tag_deleteCompleted(object state) {
+            if ((this.mc_tag_deleteCompleted != null)) {
+                System.ServiceModel.ClientBase<MantisConnectPortType>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<MantisConnectPortType>.InvokeAsyncCompletedEventArgs)(state));
+                this.mc_tag_deleteCompleted(this, new mc_tag_deleteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+
+        /// <remarks/>
+        public void mc_tag_deleteAsync(string username, string password, string tag_id) {
+            this.mc_tag_deleteAsync(username, password, tag_id, null);
+        }
+
+        /// <remarks/>
+        public void mc_tag_deleteAsync(string username, string password, string tag_id, object userState) {
+            if ((this.onBeginmc_tag_deleteDelegate == null)) {
+                this.onBeginmc_tag_deleteDelegate = new System.ServiceModel.ClientBase<MantisConnectPortType>.BeginOperationDelegate(this.OnBeginmc_tag_delete);
+            }
+            if ((this.onEndmc_tag_deleteDelegate == null)) {
+                this.onEndmc_tag_deleteDelegate = new System.ServiceModel.ClientBase<MantisConnectPortType>.EndOperationDelegate(this.OnEndmc_tag_delete);
+            }
+            if ((this.onmc_tag_deleteCompletedDelegate == null)) {
+                this.onmc_tag_deleteCompletedDelegate = new System.Threading.SendOrPostCallback(this.Onmc_tag_deleteCompleted);
+            }
+            base.InvokeAsync(this.onBeginmc_tag_deleteDelegate, new object[] {
+                        username,
+                        password,
+                        tag_id}, this.onEndmc_tag_deleteDelegate, this.onmc_tag_deleteCompletedDelegate, userState);
+        }
     }
 }

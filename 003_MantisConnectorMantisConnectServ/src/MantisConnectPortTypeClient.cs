@@ -591,23 +591,13 @@ namespace MantisConnector.MantisConnectService {
         /// <remarks/>
         public event System.EventHandler<mc_tag_deleteCompletedEventArgs> mc_tag_deleteCompleted;
         
-        /// <remarks/>
-        public MantisConnectPortTypeClient() {
-        }
-        
-        /// <remarks/>
-        public MantisConnectPortTypeClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        /// <remarks/>
+        /// <summary>
+        /// .NET's WCF client reads no application configuration file, so endpointConfigurationName
+        /// is not looked up: the service is reached at remoteAddress over a BasicHttpBinding whose
+        /// message size and reader quotas allow image attachments.
+        /// </summary>
         public MantisConnectPortTypeClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        /// <remarks/>
-        public MantisConnectPortTypeClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
+                this(new System.ServiceModel.BasicHttpBinding() { MaxReceivedMessageSize = int.MaxValue, MaxBufferSize = int.MaxValue, ReaderQuotas = System.Xml.XmlDictionaryReaderQuotas.Max }, new System.ServiceModel.EndpointAddress(remoteAddress)) {
         }
         
         /// <remarks/>
