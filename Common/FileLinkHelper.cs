@@ -8,6 +8,14 @@ namespace PurpleBox.Common
     public static class FileLinkHelper
     {
         /// <summary>
+        /// The path of target relative to the folder of baseFile, the form in which a link is stored.
+        /// </summary>
+        public static string MakeRelativePath(string baseFile, string target)
+        {
+            return Path.GetRelativePath(Path.GetDirectoryName(Path.GetFullPath(baseFile)), Path.GetFullPath(target));
+        }
+
+        /// <summary>
         /// The full path of a link relative to the folder of baseFile; an absolute link stays.
         /// </summary>
         public static string FullPath(string baseFile, string link)

@@ -13,6 +13,13 @@ namespace PurpleBox.Common.ViewModels
     {
         private ObservableCollection<TModel> models;
 
+        /// <summary>
+        /// An empty collection; a derived class sets Factory, then Models.
+        /// </summary>
+        public ViewModelCollection()
+        {
+        }
+
         public ViewModelCollection(ObservableCollection<TModel> models, Func<TModel, TVM> factory)
         {
             Factory = factory;
