@@ -2,7 +2,6 @@ using System;
 
 using System.Windows;
 using TelleTo.Tracker;
-using TelleTo.Tracker.Utils;
 using System.Windows.Threading;
 namespace QualitySpy
 {

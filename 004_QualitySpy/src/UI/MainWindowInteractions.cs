@@ -2,11 +2,9 @@ using System;
 using System.IO;
 using System.Windows;
 using System.ComponentModel;
-using Concerns;
+using static QualitySpy.Concerns;
 using QualitySpy.Models;
 using QualitySpy.Models.Persistence;
-using QualitySpy.Reports;
-using QualitySpy.Properties;
 using PurpleBox.Common;
 using TelleTo.Tracker;
 

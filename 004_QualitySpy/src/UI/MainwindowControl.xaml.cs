@@ -5,7 +5,7 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using TelleTo.Tracker;
 using Microsoft.Win32;
-using MitaLia.Common.ViewModels;
+using PurpleBox.Common.ViewModels;
 using QualitySpy.Models;
 using QualitySpy.TestDriver;
 using QualitySpy.UI.Pages.RiskCatalogue;

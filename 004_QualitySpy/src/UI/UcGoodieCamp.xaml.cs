@@ -1,10 +1,11 @@
 using QualitySpy.Models;
 using System.Windows.Controls;
 using System;
+using PurpleBox.Common.ViewModels;
 
 namespace QualitySpy.UI
 {
-	class GoodieViewModel
+	class GoodieViewModel : ViewModelBase
 	{
 		int i = 0;
 
@@ -18,6 +19,7 @@ namespace QualitySpy.UI
 				i = 0;
 			else
 				++i;
+			OnPropertyChanged("Message");
 		}
 
 		public string Message

@@ -1,6 +1,6 @@
 using System.IO;
-using MitaLia.Common;
-using MitaLia.Common.ViewModels;
+using PurpleBox.Common;
+using PurpleBox.Common.ViewModels;
 using QualitySpy.Models;
 
 namespace QualitySpy.UI.Pages.Outline

@@ -1,6 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
-using Concerns;
+using static QualitySpy.Concerns;
 using QualitySpy.Models;
 using QualitySpy.UI.Pages.Project.Schemes;
 

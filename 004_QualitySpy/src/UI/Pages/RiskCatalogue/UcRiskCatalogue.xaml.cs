@@ -1,7 +1,6 @@
-using MitaLia.Common.ViewModels;
+using PurpleBox.Common.ViewModels;
 using QualitySpy.Models;
 using QualitySpy.UI.Windows;
-using QualitySpy.ViewModels;
 using System.Windows;
 using System.Windows.Controls;
 

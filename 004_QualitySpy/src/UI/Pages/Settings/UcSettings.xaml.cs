@@ -2,7 +2,7 @@ using System.Globalization;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
-using MitaLia.Common.ViewModels;
+using PurpleBox.Common.ViewModels;
 using QualitySpy.Models;
 using QualitySpy.UI.Windows;
 

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
-using Concerns;
+using static QualitySpy.Concerns;
 using QualitySpy.Models;
 using QualitySpy.Models.Queries;
 

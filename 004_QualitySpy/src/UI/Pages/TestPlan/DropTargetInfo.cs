@@ -1,5 +1,5 @@
-using MitaLia.Common.ViewModels;
-using Concerns;
+using PurpleBox.Common.ViewModels;
+using static QualitySpy.Concerns;
 
 namespace QualitySpy.UI.Pages.TestPlan
 {

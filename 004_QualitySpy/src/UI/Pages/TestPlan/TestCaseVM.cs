@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Concerns;
+using static QualitySpy.Concerns;
 using QualitySpy.Models;
 
 namespace QualitySpy.UI.Pages.TestPlan

@@ -1,7 +1,7 @@
 using System.ComponentModel;
 
-using MitaLia.Common.ViewModels;
-using Concerns;
+using PurpleBox.Common.ViewModels;
+using static QualitySpy.Concerns;
 
 namespace QualitySpy.UI.Pages.TestPlan
 {

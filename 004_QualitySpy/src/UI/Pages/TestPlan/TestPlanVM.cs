@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Diagnostics;
-using Concerns;
+using static QualitySpy.Concerns;
 using PurpleBox.Common.ViewModels;
 using QualitySpy.Models;
 

@@ -6,8 +6,7 @@ using System.Windows;
 using PurpleBox.Common;
 using PurpleBox.Common.ViewModels;
 using QualitySpy.Models;
-using Concerns;
-using QualitySpy.Reports.TestPlan;
+using static QualitySpy.Concerns;
 using QualitySpy.UI.Pages.TestPlan.Compilations;
 
 namespace QualitySpy.UI.Pages.TestPlan
@@ -302,6 +301,13 @@ namespace QualitySpy.UI.Pages.TestPlan
     {
       private TestSuiteVM owner;
 
+      public SubSuitesCollection(TestSuiteVM owner)
+      {
+        this.owner = owner;
+        Factory = s => new TestSuiteVM(owner.testPlan, owner, s);
+        Models = owner.Entity.SubSuites;
+      }
+
       /// <summary>
       /// Parent is set only on add and remove. A Move keeps the item at the same level.
       /// </summary>
@@ -322,6 +328,13 @@ namespace QualitySpy.UI.Pages.TestPlan
     {
       private TestSuiteVM owner;
       private bool isMoving;
+
+      public TestCasesCollection(TestSuiteVM owner)
+      {
+        this.owner = owner;
+        Factory = c => new TestCaseVM(owner, c);
+        Models = owner.Entity.TestCases;
+      }
 
       protected override void OnCollectionChanged(NotifyCollectionChangedEventArgs e)
       {

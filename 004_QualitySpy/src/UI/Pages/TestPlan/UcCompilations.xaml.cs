@@ -1,10 +1,9 @@
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using Concerns;
+using static QualitySpy.Concerns;
 using PurpleBox.Common.ViewModels;
 using QualitySpy.Models;
-using QualitySpy.Reports;
 using PurpleBox.Common;
 using QualitySpy.UI.Pages.TestPlan.Compilations;
 

@@ -1,5 +1,5 @@
 using System.Windows.Controls;
-using Concerns;
+using static QualitySpy.Concerns;
 using QualitySpy.Models;
 
 namespace QualitySpy.UI.Pages.TestPlan

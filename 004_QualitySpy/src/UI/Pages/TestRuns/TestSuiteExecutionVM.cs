@@ -1,4 +1,4 @@
-using Concerns;
+using static QualitySpy.Concerns;
 using PurpleBox.Common.ViewModels;
 using QualitySpy.Models;
 using System;

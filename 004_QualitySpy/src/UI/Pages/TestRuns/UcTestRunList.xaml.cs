@@ -7,7 +7,7 @@ using System.Windows.Input;
 using System.Linq;
 using System.Windows.Data;
 using QualitySpy.UI.Controls;
-using Concerns;
+using static QualitySpy.Concerns;
 
 namespace QualitySpy.UI.Pages.TestRuns
 {

@@ -1,6 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
-using Concerns;
+using static QualitySpy.Concerns;
 
 namespace QualitySpy.UI.Pages.TestStrategy
 {

@@ -1,7 +1,7 @@
 using System.Collections.ObjectModel;
 using System.Linq;
-using Concerns;
-using MitaLia.Common.ViewModels;
+using static QualitySpy.Concerns;
+using PurpleBox.Common.ViewModels;
 using QualitySpy.Helpers;
 using QualitySpy.Models;
 

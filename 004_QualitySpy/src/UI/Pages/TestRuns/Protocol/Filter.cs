@@ -1,5 +1,4 @@
 using QualitySpy.Models;
-using QualitySpy.Properties;
 
 namespace QualitySpy.UI.Pages.TestRuns.Protocol
 {

@@ -1,10 +1,8 @@
 using QualitySpy.Models;
-using QualitySpy.UI.Pages.Projects.Details.TestProtocol;
 using PurpleBox.Common.ViewModels;
-using PurpleBox.Common.WindowsPresentation.ViewModels;
 using System;
 using System.Text;
-using QualitySpy.Concerns;
+using static QualitySpy.Concerns;
 using System.IO;
 using System.Windows.Media.Imaging;
 

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows;
 using QualitySpy.Helpers;
 using QualitySpy.Models;
-using QualitySpy.UI.Shared;
 using PurpleBox.Common.ViewModels;
 
 namespace QualitySpy.UI.Pages.TestRuns.Protocol
