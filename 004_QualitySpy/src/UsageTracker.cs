@@ -1,6 +1,4 @@
 using TelleTo.Tracker;
-using TelleTo.Tracker.Model;
-using TelleTo.Tracker.Utils;
 
 namespace QualitySpy
 {
