@@ -36,6 +36,7 @@ namespace QualitySpy.UI.Pages.TestRuns
 					this.CreateTestplanExecutionTree();
 					this.testingProgress = null;
 					this.OnPropertyChanged("TestingProgress");
+					this.OnPropertyChanged("TestPlan");
 				}
 			}
 		}

@@ -1,0 +1,63 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using QualitySpy.Models;
+using QualitySpy.UI;
+using QualitySpy.UI.Pages.Summary;
+using QualitySpy.UI.Pages.TestRuns;
+using QualitySpy.UI.Pages.TestRuns.Protocol;
+using Xunit;
+
+namespace EnterpriseApplications.Tests.QualitySpy
+{
+    public class TestRunPageTests
+    {
+        [Fact]
+        public void HeaderSettingsAndPlanChoiceReachTheRun()
+        {
+            var project = ProjectPersistenceTests.CreateProject();
+            var projectVM = new TestProjectVM(project);
+            var header = new TestRunHeaderVM(new TestRun(project)) { Name = "Nightly", Tester = "Bob", Type = TestRunType.TestPlan, TestDate = new DateTime(2013, 5, 2), State = TestRunState.Executing, Comment = "Second", TestScope = "Login", TestResultSummary = "Fine" };
+            projectVM.TestRuns.Add(header);
+
+            var run = project.TestRuns.Last();
+            Assert.Same(header.Entity, run);
+            Assert.Equal(("Nightly", "Bob", TestRunType.TestPlan, new DateTime(2013, 5, 2), TestRunState.Executing), (run.Name, run.Tester, run.Type, run.TestDate.Value, run.State));
+            Assert.Equal(("Second", "Login", "Fine"), (run.Comment, run.TestScope, run.TestResultSummary));
+
+            // Choosing the compilation as the plan sets it on the run and rebuilds the executed tree.
+            var detail = new TestRunDetailVM(run, projectVM.TestPlan, header);
+            detail.CreateTestplanExecutionTree();
+            Assert.Equal(new[] { "Login", "Reports" }, detail.RootTestSuites.Select(s => s.Title));
+            detail.TestPlan = detail.TestPlanOptions.Single(p => p.Title == "Login only");
+            Assert.Same(project.TestPlanCompilations[0], run.TestPlan);
+            Assert.Equal(new[] { "Login" }, detail.RootTestSuites.Select(s => s.Title));
+        }
+
+        [Fact]
+        public void ResultCircleUnderASubSuiteStepsTheCaseThroughItsSchemeInTheRun()
+        {
+            var project = ProjectPersistenceTests.CreateProject();
+            var run = project.TestRuns.Single(r => r.Name == "Compiled");
+            var detail = new TestRunDetailVM(run, new TestPlanVM(project.TestRepository), new TestRunHeaderVM(run));
+            detail.CreateTestplanExecutionTree();
+            var password = detail.RootTestSuites.Single().SubSuites.Single();
+            var reset = password.TestCaseExecutions.Single(e => e.Entity.TestCase.Title == "Reset");
+            var changed = new List<string>();
+            reset.PropertyChanged += (s, e) => changed.Add(e.PropertyName);
+
+            reset.NextState();
+            Assert.Equal("Good", run.TestCaseExecutions.GetExecution(reset.Entity.TestCase).State.Name);
+            Assert.Equal("(Good) Reset", reset.TestCaseStateAndTitle);
+            Assert.Contains("TestCaseStateAndTitle", changed);
+            Assert.Equal((50, 33), (password.Progress, detail.TestingProgress));
+
+            // Past the scheme's last type (OK, Bad, Blocked) the case is untested again.
+            for (int i = 0; i < 4; i++)
+                reset.NextState();
+            Assert.Null(run.TestCaseExecutions.GetExecution(reset.Entity.TestCase).State);
+            Assert.Equal("Reset", reset.TestCaseStateAndTitle);
+            Assert.Equal((0, 0), (password.Progress, detail.TestingProgress));
+        }
+    }
+}
