@@ -60,4 +60,39 @@ namespace EnterpriseApplications.Tests.QualitySpy
             Assert.Equal((0, 0), (password.Progress, detail.TestingProgress));
         }
     }
+
+    public class ProtocolPageTests
+    {
+        [Fact]
+        public void ExistingEntriesShowAndEditsReachTheProtocol()
+        {
+            var protocol = ProjectPersistenceTests.CreateProject().TestRuns[0].Protocol;
+            var error = protocol.Entries[0];
+            var positive = protocol.Entries[1];
+            var editor = new ProtocolEditorVM(protocol);
+            Assert.Equal(new[] { error, positive }, editor.ItemList.Select(e => e.Entity));
+            Assert.True(editor.Entries[1].IsLastItem);
+
+            var inserted = editor.Entries[0].InsertIssueNext();
+            Assert.Equal(new[] { error, inserted.Entity, positive }, protocol.Entries);
+            Assert.Equal(IssueClassification.Error, inserted.Entity.Classification);
+            Assert.Same(inserted, editor.SelectedItem);
+
+            editor.Entries[2].MoveUp();
+            Assert.Equal(new[] { error, positive, inserted.Entity }, protocol.Entries);
+
+            editor.Entries[0].Remove();
+            Assert.Equal(new[] { positive, inserted.Entity }, protocol.Entries);
+            Assert.True(editor.Entries[1].IsLastItem);
+        }
+
+        [Fact]
+        public void FilterIsEmptyOnlyWithoutAnyCriterion()
+        {
+            Assert.True(new Filter().Empty());
+            // A false flag or the first classification still narrows the list.
+            var single = new[] { new Filter { Accepted = false }, new Filter { Fixed = false }, new Filter { ReChecked = false }, new Filter { Classification = IssueClassification.Unclassified } };
+            Assert.All(single, f => Assert.False(f.Empty()));
+        }
+    }
 }

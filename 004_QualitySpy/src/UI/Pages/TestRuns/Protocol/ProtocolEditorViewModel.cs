@@ -25,6 +25,7 @@ namespace QualitySpy.UI.Pages.TestRuns.Protocol
                 // Every entry that the base collection wraps from a TestProtocolEntry is tied to
                 // this editor as its parent. IsLastItem and selection notices depend on that link.
                 Factory = e => new EntryVM(owner, e);
+                Models = owner.Entity.Entries;
             }
 
             protected override void OnCollectionChanged(System.Collections.Specialized.NotifyCollectionChangedEventArgs e)
