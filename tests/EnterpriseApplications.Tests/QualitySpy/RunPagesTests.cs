@@ -95,4 +95,20 @@ namespace EnterpriseApplications.Tests.QualitySpy
             Assert.All(single, f => Assert.False(f.Empty()));
         }
     }
+
+    public class SummaryPageTests
+    {
+        [Fact]
+        public void FinishedRunsNewestFirstWithSharesOfEachScheme()
+        {
+            var project = ProjectPersistenceTests.CreateProject();
+            project.TestRuns.Add(new TestRun(project) { Name = "Explore", State = TestRunState.Done, Type = TestRunType.Free, TestDate = new DateTime(2012, 4, 1) });
+
+            var runs = new SummaryVM(project).TestRunStats.ToList();
+            Assert.Equal(new[] { "Explore", "Smoke" }, runs.Select(r => r.Name));
+            Assert.Null(runs[0].Stats);
+            var usability = runs[1].Stats.StatsForType.First();
+            Assert.Equal(new[] { 0, 0, 33, 0, 67 }, usability.Entries.Select(e => (int)Math.Round(e.Percent)));
+        }
+    }
 }
