@@ -39,7 +39,7 @@ namespace QualitySpy.UI.Pages.Outline
         public string OutlinePath
         {
             get { return Entity.OutlinePath; }
-            set { Entity.OutlinePath = value; }
+            set { Entity.OutlinePath = value; OnPropertyChanged("ImageAbsolutePath"); }
         }
     }
 }
