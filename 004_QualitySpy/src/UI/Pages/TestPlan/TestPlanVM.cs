@@ -63,7 +63,7 @@ namespace QualitySpy.UI.Pages.TestPlan
         {
           if (selectedNode != null) selectedNode.InPlaceEditingActive = false;
           selectedNode = value;
-          OnPropertyChanged("SelectedTestSuite");
+          OnPropertyChanged("SelectedNode");
         }
       }
     }

@@ -178,8 +178,7 @@ namespace QualitySpy.UI.Pages.TestPlan
         return;
       }
 
-      // Removal goes through Children, a mirror that does not feed back into SubSuites.
-      Parent.Children.Remove(this);
+      Parent.SubSuites.Remove(this);
     }
 
     /// <summary>
