@@ -23,7 +23,7 @@ namespace QualitySpy.Models
             this.InternalID = Guid.NewGuid().ToString();
         }
 
-        public TestSuite TestSuite { get; private set; }
+        public TestSuite TestSuite { get; internal set; }
 
         public string InternalID
         {

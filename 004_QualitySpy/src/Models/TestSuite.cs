@@ -191,9 +191,19 @@ namespace QualitySpy.Models
 			{
 				this.testSuite = testSuite;
 			}
+			/// <summary>
+			/// A case added here, for example dragged from another suite, now belongs to this suite.
+			/// </summary>
 			protected override void OnCollectionChanged(NotifyCollectionChangedEventArgs e)
 			{
 				base.OnCollectionChanged(e);
+				if (e.Action == NotifyCollectionChangedAction.Add)
+				{
+					foreach (TestCase newCase in e.NewItems)
+					{
+						newCase.TestSuite = this.testSuite;
+					}
+				}
 				this.testSuite.TestPlan.Project.MarkDirty();
 			}
 		}

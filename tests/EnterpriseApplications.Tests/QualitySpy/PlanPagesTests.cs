@@ -86,6 +86,25 @@ namespace EnterpriseApplications.Tests.QualitySpy
             }
 
             [Fact]
+            public void CaseDraggedToAnotherSuiteCanBeDeletedThere()
+            {
+                var project = TestProject.CreateWithDefaultResultScheme();
+                var login = Suite(project, project.TestRepository.RootTestSuites, "Login");
+                var reports = Suite(project, project.TestRepository.RootTestSuites, "Reports");
+                login.TestCases.Add(new TestCase(login) { Title = "Print" });
+                var plan = new TestPlanVM(project.TestRepository);
+                var printVM = plan.RootTestSuites[0].TestCases.Single();
+
+                // The drop, then the delete, as the editor does them.
+                printVM.TestSuite.TestCases.Remove(printVM);
+                plan.RootTestSuites[1].TestCases.Add(printVM);
+                Assert.Same(reports, printVM.Entity.TestSuite);
+                printVM.Entity.TestSuite.TestCases.Remove(printVM.Entity);
+                Assert.Empty(reports.TestCases);
+                Assert.Empty(plan.RootTestSuites[1].Children);
+            }
+
+            [Fact]
             public void SchemeChoiceSetsTheSuitesSchemeAndInheritClearsIt()
             {
                 var project = TestProject.CreateWithDefaultResultScheme();

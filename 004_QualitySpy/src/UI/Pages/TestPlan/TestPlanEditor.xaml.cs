@@ -55,6 +55,22 @@ namespace QualitySpy.UI.Pages.TestPlan {
             }
         }
 
+        private void btnMoveUp_Click(object sender, RoutedEventArgs e) {
+            this.TestPlan.MoveUp();
+        }
+
+        private void btnMoveDown_Click(object sender, RoutedEventArgs e) {
+            this.TestPlan.MoveDown();
+        }
+
+        private void btnMoveIn_Click(object sender, RoutedEventArgs e) {
+            this.TestPlan.MoveIn();
+        }
+
+        private void btnMoveOut_Click(object sender, RoutedEventArgs e) {
+            this.TestPlan.MoveOut();
+        }
+
         private void miDeleteSelectedNode_Click(object sender, RoutedEventArgs e) {
             if ( this.TestPlan.SelectedNode != null ) {
                 this.deleteNode(this.TestPlan.SelectedNode);
