@@ -31,6 +31,44 @@ namespace QualitySpy.UI.Pages.TestPlan
       this.testPlanMain = testPlanMain;
     }
 
+    private void btnAdd_Click(object sender, RoutedEventArgs e)
+    {
+      ((CompilationsVM) this.DataContext).AddCompilation();
+    }
+
+    private void btnDelete_Click(object sender, RoutedEventArgs e)
+    {
+      var vm = (CompilationsVM) this.DataContext;
+      if (vm.SelectedItem != null) vm.SelectedItem.Delete();
+    }
+
+    private void btnMoveUp_Click(object sender, RoutedEventArgs e)
+    {
+      var vm = (CompilationsVM) this.DataContext;
+      if (vm.SelectedItem != null) vm.SelectedItem.MoveUp();
+    }
+
+    private void btnMoveDown_Click(object sender, RoutedEventArgs e)
+    {
+      var vm = (CompilationsVM) this.DataContext;
+      if (vm.SelectedItem != null) vm.SelectedItem.MoveDown();
+    }
+
+    private void miSetWholeSubTreeUsed_Click(object sender, RoutedEventArgs e)
+    {
+      ((sender as FrameworkElement).DataContext as Compilations.TestSuiteVM).SetWholeSubTreeUsed();
+    }
+
+    private void miSetInherited_Click(object sender, RoutedEventArgs e)
+    {
+      ((sender as FrameworkElement).DataContext as Compilations.TestSuiteVM).SetInherited();
+    }
+
+    private void tbEditTitle_KeyDown(object sender, KeyEventArgs e)
+    {
+      if (e.Key == Key.Return) ((sender as FrameworkElement).DataContext as TestPlanCompilationVM).EndInPlaceEditing();
+    }
+
     private void tvTestPlanCompilations_SelectedItemChanged(object sender, RoutedPropertyChangedEventArgs<object> e)
     {
       var vm = (CompilationsVM) this.DataContext;
