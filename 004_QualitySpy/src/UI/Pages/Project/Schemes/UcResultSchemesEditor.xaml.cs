@@ -73,6 +73,31 @@ namespace QualitySpy.UI.Pages.Project.Schemes
 			}
 		}
 
+		private void btnAddScheme_Click(object sender, RoutedEventArgs e)
+		{
+			DataContext2.AddScheme();
+		}
+
+		private void btnAddType_Click(object sender, RoutedEventArgs e)
+		{
+			DataContext2.AddType();
+		}
+
+		private void btnDelete_Click(object sender, RoutedEventArgs e)
+		{
+			DataContext2.DeleteSelected();
+		}
+
+		private void btnMoveUp_Click(object sender, RoutedEventArgs e)
+		{
+			DataContext2.MoveSelectedUp();
+		}
+
+		private void btnMoveDown_Click(object sender, RoutedEventArgs e)
+		{
+			DataContext2.MoveSelectedDown();
+		}
+
 		private void TreeView_SelectedItemChanged(object sender, RoutedPropertyChangedEventArgs<object> e)
 		{
 			ProjectTestResultSchemesEditorVM vm = DataContext as ProjectTestResultSchemesEditorVM;
