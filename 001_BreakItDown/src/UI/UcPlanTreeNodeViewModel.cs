@@ -97,12 +97,15 @@ namespace BreakItDown.UI
 		}
 
 		/// <summary>
-		/// Selects the node and expands it.
+		/// Selects the node and expands it and its parent, since the tree can only select a node
+		/// that its parent shows.
 		/// </summary>
 		public void SelectNode()
 		{
             // select node
             IsSelected = true;
+            if (Parent != null)
+                Parent.IsExpanded = true;
 
 			// expand node
 			IsExpanded = true;

@@ -30,6 +30,12 @@ namespace EnterpriseApplications.Tests.BreakItDown
             Assert.Same(devTask.Node, minorTask.Node.Parent);
             Assert.Equal(PlanNodeType.MinorTask, minorTask.NodeType);
             Assert.Same(minorTask, tree.GetViewModelByNode(minorTask.Node));
+
+            // the tree's add handlers select the new node, which its collapsed parent must show
+            devTask.IsExpanded = false;
+            minorTask.SelectNode();
+            Assert.True(minorTask.IsSelected);
+            Assert.True(devTask.IsExpanded);
         }
 
         [Fact]
