@@ -105,11 +105,8 @@ namespace Microsoft.Cci
     {
         private readonly List<INamedTypeDefinition> types;
 
-        public AssemblyDefinition Definition { get; private set; }
-
         public Assembly(AssemblyDefinition definition)
         {
-            Definition = definition;
             // Built once, so the same definition always comes back as the same object.
             types = definition.Modules.SelectMany(m => m.GetTypes())
                 .Select(t => (INamedTypeDefinition)new NamedTypeDefinition(t)).ToList();
@@ -156,11 +153,6 @@ namespace Microsoft.Cci
             Name = new Name(definition.Name);
             Attributes = CustomAttribute.From(definition);
             Locations = new ILocation[] { new DefinitionLocation(definition) };
-        }
-
-        public override String ToString()
-        {
-            return Name.Value;
         }
     }
 
