@@ -1,5 +1,4 @@
 using System.Collections.ObjectModel;
-using System.Collections.Specialized;
 using PurpleBox.Common.Models;
 
 namespace QualitySpy.Models
