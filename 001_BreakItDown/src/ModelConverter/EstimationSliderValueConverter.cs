@@ -34,17 +34,17 @@ namespace BreakItDown.ModelConverter
          switch (ts)
          {
             case TShirtSizeEstimation.XS:
-               return 0;
+               return 0d;
             case TShirtSizeEstimation.S:
-               return 1;
+               return 1d;
             case TShirtSizeEstimation.M:
-               return 2;
+               return 2d;
             case TShirtSizeEstimation.L:
-               return 3;
+               return 3d;
             case TShirtSizeEstimation.XL:
-               return 4;
+               return 4d;
             case TShirtSizeEstimation.XXL:
-               return 5;
+               return 5d;
             default:
                return null;
          }
