@@ -104,6 +104,7 @@ namespace BreakItDown.UI
                         // Clearing the size also drops this task from the per-size counts of any
                         // summary built afterwards.
                         this.RelativeEstimation = null;
+                        this.OnPropertyChanged("RelativeEstimation");
                     });
                 }
                 return this.removeRelativeEstimation;
