@@ -45,7 +45,8 @@ namespace Microsoft.Cci
         }
 
         /// <summary>
-        /// For a method, the sequence point at IL offset 0; for anything else, none.
+        /// For a method, its first visible sequence point in IL order, which is past the hidden
+        /// ones of a method that builds a closure; for anything else, none.
         /// </summary>
         public IEnumerable<IPrimarySourceLocation> GetPrimarySourceLocationsFor(ILocation location)
         {
@@ -65,7 +66,8 @@ namespace Microsoft.Cci
                 return new IPrimarySourceLocation[0];
             }
             return method.DebugInformation.SequencePoints
-                .Where(p => p.Offset == 0 && !p.IsHidden)
+                .Where(p => !p.IsHidden)
+                .Take(1)
                 .Select(p => (IPrimarySourceLocation)new PrimarySourceLocation(p, SourceText(p.Document.Url)))
                 .ToList();
         }

@@ -47,9 +47,13 @@ namespace TraceMarkers.Fixture
 
         public class Toolbar
         {
+            // Its lambda captures a local, so its IL starts with a hidden sequence point.
             [Concerns.Function("toolbar")]
             public void Show()
             {
+                var shown = false;
+                Action show = () => shown = true;
+                show();
             }
         }
     }

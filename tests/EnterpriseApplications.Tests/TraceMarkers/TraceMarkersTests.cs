@@ -125,6 +125,18 @@ namespace EnterpriseApplications.Tests.TraceMarkers
         }
 
         [Fact]
+        public void Cci_MethodThatBuildsALambda_GetsItsOpeningBrace()
+        {
+            var result = new AnalyzerViaCciStrategy().Analyze(Fixture);
+
+            var show = result.Classes.Single(c => c.Name == "Toolbar").Functions.Single();
+            var position = Assert.Single(show.SourcePositions);
+            var lines = File.ReadAllLines(position.File);
+            Assert.Equal(Array.FindIndex(lines, l => l.Contains("public void Show()")) + 2, position.StartLine);
+            Assert.Equal("{", File.ReadAllText(position.File).Substring(position.Start, position.End - position.Start));
+        }
+
+        [Fact]
         public void IsolatedAnalysis_ReadsBackWhatTheAnalyzerFinds()
         {
             var expected = new AnalyzerViaCciStrategy().Analyze(Fixture);
