@@ -11,9 +11,8 @@ namespace TraceMarkers
         public static TraceResult Run(string runnerExecutable, string assemblyFile, AnalysisStrategy strategy,
                                       string[] attributeNames)
         {
-            // The assembly path is joined unquoted, so a path containing spaces splits into
-            // several arguments on the runner side, where Program takes args[0] as the path.
-            var arguments = assemblyFile + " " + strategy.ToString();
+            // The assembly path is quoted, so a path containing spaces stays args[0] on the runner side.
+            var arguments = "\"" + assemblyFile + "\" " + strategy.ToString();
             if (attributeNames != null)
             {
                 arguments += " \"" + String.Join(",", attributeNames) + "\"";

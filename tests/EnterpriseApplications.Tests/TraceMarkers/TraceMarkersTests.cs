@@ -137,11 +137,16 @@ namespace EnterpriseApplications.Tests.TraceMarkers
         }
 
         [Fact]
-        public void IsolatedAnalysis_ReadsBackWhatTheAnalyzerFinds()
+        public void IsolatedAnalysis_AssemblyInAFolderWithABlank_ReadsBackWhatTheAnalyzerFinds()
         {
-            var expected = new AnalyzerViaCciStrategy().Analyze(Fixture);
+            var folder = Path.Combine(Directory.CreateTempSubdirectory().FullName, "my build");
+            var assembly = Path.Combine(folder, "TraceMarkers.Fixture.dll");
+            Directory.CreateDirectory(folder);
+            File.Copy(Fixture, assembly);
+            File.Copy(Path.ChangeExtension(Fixture, ".pdb"), Path.ChangeExtension(assembly, ".pdb"));
+            var expected = new AnalyzerViaCciStrategy().Analyze(assembly);
 
-            var actual = IsolatedAnalysis.Run(Runner, Fixture, AnalysisStrategy.CCI, null);
+            var actual = IsolatedAnalysis.Run(Runner, assembly, AnalysisStrategy.CCI, null);
 
             Func<TraceResult, string[]> describe = r => r.Classes.SelectMany(c =>
                 new[] { c.Namespace + "." + c.Name + ":" + String.Join(",", c.Markers.Select(m => m.ID)) }
