@@ -125,11 +125,28 @@ namespace EnterpriseApplications.Tests.TraceMarkers
         }
 
         [Fact]
-        public void IsolatedAnalysis_ReadsBackWhatTheAnalyzerFinds()
+        public void Cci_MethodThatBuildsALambda_GetsItsOpeningBrace()
         {
-            var expected = new AnalyzerViaCciStrategy().Analyze(Fixture);
+            var result = new AnalyzerViaCciStrategy().Analyze(Fixture);
 
-            var actual = IsolatedAnalysis.Run(Runner, Fixture, AnalysisStrategy.CCI, null);
+            var show = result.Classes.Single(c => c.Name == "Toolbar").Functions.Single();
+            var position = Assert.Single(show.SourcePositions);
+            var lines = File.ReadAllLines(position.File);
+            Assert.Equal(Array.FindIndex(lines, l => l.Contains("public void Show()")) + 2, position.StartLine);
+            Assert.Equal("{", File.ReadAllText(position.File).Substring(position.Start, position.End - position.Start));
+        }
+
+        [Fact]
+        public void IsolatedAnalysis_AssemblyInAFolderWithABlank_ReadsBackWhatTheAnalyzerFinds()
+        {
+            var folder = Path.Combine(Directory.CreateTempSubdirectory().FullName, "my build");
+            var assembly = Path.Combine(folder, "TraceMarkers.Fixture.dll");
+            Directory.CreateDirectory(folder);
+            File.Copy(Fixture, assembly);
+            File.Copy(Path.ChangeExtension(Fixture, ".pdb"), Path.ChangeExtension(assembly, ".pdb"));
+            var expected = new AnalyzerViaCciStrategy().Analyze(assembly);
+
+            var actual = IsolatedAnalysis.Run(Runner, assembly, AnalysisStrategy.CCI, null);
 
             Func<TraceResult, string[]> describe = r => r.Classes.SelectMany(c =>
                 new[] { c.Namespace + "." + c.Name + ":" + String.Join(",", c.Markers.Select(m => m.ID)) }
