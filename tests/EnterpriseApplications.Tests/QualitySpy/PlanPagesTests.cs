@@ -31,6 +31,7 @@ namespace EnterpriseApplications.Tests.QualitySpy
 
                 plan.SelectedNode = loginVM;
                 loginVM.AddSubTestSuite();
+                Assert.True(loginVM.IsExpanded);
                 var newVM = loginVM.SubSuites.Single();
                 Assert.Same(login, newVM.Entity.Parent);
 
@@ -139,8 +140,10 @@ namespace EnterpriseApplications.Tests.QualitySpy
                 var compilation = new CompilationsVM(project).TestPlanCompilations.Single();
                 var shopVM = compilation.RootTestSuites.Single();
                 var cartVM = shopVM.SubSuites[0];
+                project.MarkClean();
 
                 cartVM.SetUsed(true, true);
+                Assert.True(project.IsDirty);
                 Assert.Equal(TestSuiteUsageType.Explicit, cartVM.UsageType);
                 Assert.Equal(TestSuiteUsageType.Implicit, cartVM.SubSuites[0].UsageType);
                 // Shop gets a record without sub-suites, so its other children stay unused.

@@ -143,6 +143,8 @@ namespace QualitySpy.UI.Pages.TestPlan
     /// </summary>
     public void AddSubTestSuite()
     {
+      IsExpanded = true;
+
       int thisidx      = SubSuites.IndexOf(TestPlan.SelectedNode as TestSuiteVM);
 
       var testSuite = new TestSuite(testPlan.Entity) { Title = TrContent.DefaultNewTestSuiteTitle};

@@ -309,6 +309,7 @@ namespace QualitySpy.UI.Pages.TestPlan.Compilations
 				Usage.IncludeTestCases = includeTestCases;
 			}
 
+			compilation.Entity.Project.MarkDirty();
 			// Descendants derive their UsageType from this record, so the whole subtree is
 			// refreshed.
 			NotifyAllChilds();
@@ -340,6 +341,7 @@ namespace QualitySpy.UI.Pages.TestPlan.Compilations
 					Usage = null;
 				}
 
+				compilation.Entity.Project.MarkDirty();
 				NotifyAllChilds();
 			}
 		}
