@@ -60,6 +60,8 @@ namespace QualitySpy.Models
 
 		public void Delete()
 		{
+			foreach (TestRun run in Project.TestRuns)
+				if (run.TestPlan == this) run.TestPlan = Project.TestRepository;
 			Project.TestPlanCompilations.Remove(this);
 		}
 

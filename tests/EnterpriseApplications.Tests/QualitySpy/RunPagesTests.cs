@@ -59,6 +59,33 @@ namespace EnterpriseApplications.Tests.QualitySpy
             Assert.Equal("Reset", reset.TestCaseStateAndTitle);
             Assert.Equal((0, 0), (password.Progress, detail.TestingProgress));
         }
+
+        [Fact]
+        public void RunOfADeletedCompilationOpensOnTheRepository()
+        {
+            var project = ProjectPersistenceTests.CreateProject();
+            var run = project.TestRuns.Single(r => r.Name == "Compiled");
+            project.TestPlanCompilations[0].Delete();
+
+            var detail = new TestRunDetailVM(run, new TestPlanVM(project.TestRepository), new TestRunHeaderVM(run));
+            detail.CreateTestplanExecutionTree();
+            Assert.Equal(new[] { "Login", "Reports" }, detail.RootTestSuites.Select(s => s.Title));
+        }
+
+        [Fact]
+        public void RunOpenedAgainShowsTheSuitesAddedAndDeletedMeanwhile()
+        {
+            var project = ProjectPersistenceTests.CreateProject();
+            var projectVM = new TestProjectVM(project);
+            var smoke = projectVM.TestRuns[0];
+            new TestRunDetailVM(smoke.Entity, projectVM.TestPlan, smoke).CreateTestplanExecutionTree();
+
+            project.TestRepository.RootTestSuites.RemoveAt(1);
+            project.TestRepository.RootTestSuites.Add(new TestSuite(project.TestRepository) { Title = "Search" });
+            var detail = new TestRunDetailVM(smoke.Entity, projectVM.TestPlan, smoke);
+            detail.CreateTestplanExecutionTree();
+            Assert.Equal(new[] { "Login", "Search" }, detail.RootTestSuites.Select(s => s.Title));
+        }
     }
 
     public class ProtocolPageTests
