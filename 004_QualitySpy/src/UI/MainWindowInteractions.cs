@@ -36,13 +36,14 @@ namespace QualitySpy.UI
 
         /// <summary>
         /// Carries state over to a new view. Fields are assigned directly, so the CurrentProject
-        /// setter does not run: no title update, no change notification and no DirtyChanged
-        /// subscription is made by this instance.
+        /// setter does not run: no title update and no change notification. The copied project's
+        /// DirtyChanged is followed as the setter does.
         /// </summary>
         public MainWindowInteractions(IMainWindowView view, MainWindowInteractions copyStateFrom)
         {
             this.view = view;
             currentProject = copyStateFrom.currentProject;
+            currentProject.Entity.DirtyChanged += projectEntity_DirtyChanged;
             menuIsCollapsed = copyStateFrom.menuIsCollapsed;
             currentPage = copyStateFrom.currentPage;
             userOptions = copyStateFrom.userOptions;
