@@ -76,7 +76,8 @@ namespace QualitySpy.UI.Pages.TestPlan
     }
 
     /// <summary>
-    /// Clicking anywhere in the tree commits a rename that is still open.
+    /// A click that reaches the tree unhandled commits a rename that is still open; the rename box
+    /// handles its own clicks, so they keep editing.
     /// </summary>
     private void tvTestPlanCompilations_MouseDown(object sender, MouseButtonEventArgs e)
     {
