@@ -170,11 +170,12 @@ namespace QualitySpy.UI.Pages.TestRuns.Protocol
 
       /// <summary>
       /// Ctrl+Up and Ctrl+Down reorder the selected entry; the key is marked handled so the list
-      /// does not also move the selection.
+      /// does not also move the selection. While filtered the editor refuses moves, so the keys
+      /// are left to the list.
       /// </summary>
       private void entryList_PreviewKeyDown(object sender, KeyEventArgs e)
       {
-         if (Keyboard.IsKeyDown(Key.LeftCtrl) || Keyboard.IsKeyDown(Key.RightCtrl))
+         if (!protocol.UseFilter && (Keyboard.IsKeyDown(Key.LeftCtrl) || Keyboard.IsKeyDown(Key.RightCtrl)))
          {
             if (e.Key == Key.Up)
             {
