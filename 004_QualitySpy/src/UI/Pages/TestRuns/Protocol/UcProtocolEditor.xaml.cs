@@ -110,6 +110,24 @@ namespace QualitySpy.UI.Pages.TestRuns.Protocol
       }
 
       /// <summary>
+      /// The attachment list's menu shares the entry's DataContext and works on its selected image.
+      /// </summary>
+      private void miDeleteAttachement_Click(object sender, RoutedEventArgs e)
+      {
+         ((sender as FrameworkElement).DataContext as EntryVM).DeleteSelectedAttachement();
+      }
+
+      private void miMoveAttachementUp_Click(object sender, RoutedEventArgs e)
+      {
+         ((sender as FrameworkElement).DataContext as EntryVM).MoveSelectedAttachementUp();
+      }
+
+      private void miMoveAttachementDown_Click(object sender, RoutedEventArgs e)
+      {
+         ((sender as FrameworkElement).DataContext as EntryVM).MoveSelectedAttachementDown();
+      }
+
+      /// <summary>
       /// Fires when an entry's text box is created; IsNew is cleared so a later reload of the same
       /// entry does not steal focus again.
       /// </summary>
