@@ -110,6 +110,24 @@ namespace QualitySpy.UI.Pages.TestRuns.Protocol
       }
 
       /// <summary>
+      /// The attachment list's menu shares the entry's DataContext and works on its selected image.
+      /// </summary>
+      private void miDeleteAttachement_Click(object sender, RoutedEventArgs e)
+      {
+         ((sender as FrameworkElement).DataContext as EntryVM).DeleteSelectedAttachement();
+      }
+
+      private void miMoveAttachementUp_Click(object sender, RoutedEventArgs e)
+      {
+         ((sender as FrameworkElement).DataContext as EntryVM).MoveSelectedAttachementUp();
+      }
+
+      private void miMoveAttachementDown_Click(object sender, RoutedEventArgs e)
+      {
+         ((sender as FrameworkElement).DataContext as EntryVM).MoveSelectedAttachementDown();
+      }
+
+      /// <summary>
       /// Fires when an entry's text box is created; IsNew is cleared so a later reload of the same
       /// entry does not steal focus again.
       /// </summary>
@@ -170,11 +188,12 @@ namespace QualitySpy.UI.Pages.TestRuns.Protocol
 
       /// <summary>
       /// Ctrl+Up and Ctrl+Down reorder the selected entry; the key is marked handled so the list
-      /// does not also move the selection.
+      /// does not also move the selection. While filtered the editor refuses moves, so the keys
+      /// are left to the list.
       /// </summary>
       private void entryList_PreviewKeyDown(object sender, KeyEventArgs e)
       {
-         if (Keyboard.IsKeyDown(Key.LeftCtrl) || Keyboard.IsKeyDown(Key.RightCtrl))
+         if (!protocol.UseFilter && (Keyboard.IsKeyDown(Key.LeftCtrl) || Keyboard.IsKeyDown(Key.RightCtrl)))
          {
             if (e.Key == Key.Up)
             {
