@@ -87,5 +87,14 @@ namespace EnterpriseApplications.Tests.SystemComposer
             doc.Functions[1].MoveUp();
             Assert.Equal(new[] { "Return", "Order" }, spec.Functions.Select(f => f.Title));
         }
+
+        [Fact]
+        public void AddingASubFunctionMarksDirty()
+        {
+            var doc = new SpecificationDocumentVM(CreateSpec());
+            var pay = doc.Functions[0].SubFunctions[0];
+            pay.SubFunctions.Add(new FunctionVM(pay, new Function { Title = "New function" }, doc));
+            Assert.True(doc.IsDirty);
+        }
     }
 }

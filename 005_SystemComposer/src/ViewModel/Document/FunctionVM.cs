@@ -82,9 +82,9 @@ namespace SystemComposer.ViewModel.Document
 
         void subFunctions_CollectionChanged(object sender, System.Collections.Specialized.NotifyCollectionChangedEventArgs e)
         {
-            // A change in the list of children only refreshes HasSubFunctions. It does not mark
-            // the document dirty here.
-            OnPropertyChanged("HasSubFunctions", false);
+            // Adding, removing or reordering children refreshes HasSubFunctions and marks the
+            // document dirty.
+            OnPropertyChanged("HasSubFunctions");
         }
 
         public string ID
