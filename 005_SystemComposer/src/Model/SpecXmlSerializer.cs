@@ -252,9 +252,8 @@ namespace SystemComposer.Model
 				switch (child.Name)
 				{
 					case "Description":
-						// An empty Description element has no FirstChild and throws; the writer
-						// never emits one because it skips empty descriptions.
-						function.Description = child.FirstChild.Value;
+						// A description of blanks only has no text node left, and loads empty.
+						function.Description = child.InnerText;
 						break;
 					case "SubFunctions":
 						// Every element child is read as a function, whatever its name.

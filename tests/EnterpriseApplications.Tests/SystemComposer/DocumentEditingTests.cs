@@ -96,5 +96,17 @@ namespace EnterpriseApplications.Tests.SystemComposer
             pay.SubFunctions.Add(new FunctionVM(pay, new Function { Title = "New function" }, doc));
             Assert.True(doc.IsDirty);
         }
+
+        [Fact]
+        public void ABlanksOnlyDescriptionSavesAndOpens()
+        {
+            var spec = CreateSpec();
+            spec.Functions[1].Description = "   ";
+            var file = Path.GetTempFileName();
+            new SpecXmlSerializer().Serialize(spec, file);
+            var read = new SpecXmlSerializer().Deserialize(file);
+            File.Delete(file);
+            Assert.Equal("", read.Functions[1].Description);
+        }
     }
 }
