@@ -157,7 +157,14 @@ namespace SystemComposer
 
         private void window_Closed(object sender, EventArgs e)
         {
-            tk.Stop();
+            try
+            {
+                // Stopping uploads the tracking data; a failure there must not crash the close.
+                tk.Stop();
+            }
+            catch
+            {
+            }
         }
 
         [Function(Functions.Editor)]
