@@ -181,6 +181,58 @@ namespace SystemComposer
             ((ISortableContent)((FrameworkElement)sender).DataContext).MoveDown();
         }
 
+        [Function(Functions.Editor)]
+        private void btnAddActor_Click(object sender, RoutedEventArgs e)
+        {
+            tk.Feature("Editor.Add.Actor");
+            document.Actors.Add(new ActorVM(new Actor { Title = "New actor" }, document));
+        }
+
+        [Function(Functions.Editor)]
+        private void btnAddFeature_Click(object sender, RoutedEventArgs e)
+        {
+            tk.Feature("Editor.Add.Feature");
+            document.Features.Add(new FeatureVM(new Feature { Title = "New feature" }, document));
+        }
+
+        [Function(Functions.Editor)]
+        private void btnAddFunction_Click(object sender, RoutedEventArgs e)
+        {
+            tk.Feature("Editor.Add.Function");
+            document.Functions.Add(new FunctionVM(new Function { Title = "New function" }, document));
+        }
+
+        [Function(Functions.Editor)]
+        private void btnAddIntegration_Click(object sender, RoutedEventArgs e)
+        {
+            tk.Feature("Editor.Add.Integration");
+            document.Integrations.Add(new IntegrationVM(new Integration { Title = "New integration" }, document));
+        }
+
+        /// <summary>
+        /// Adds a sub-function to the function whose template holds the button; the explorer
+        /// follows only the document's own list, so it is built anew here.
+        /// </summary>
+        [Function(Functions.Editor)]
+        private void btnAddSubFunction_Click(object sender, RoutedEventArgs e)
+        {
+            tk.Feature("Editor.Add.SubFunction");
+            var function = (FunctionVM)((FrameworkElement)sender).DataContext;
+            function.SubFunctions.Add(new FunctionVM(function, new Function { Title = "New function" }, document));
+            explorer.Refresh();
+        }
+
+        /// <summary>
+        /// Deletes the content whose box is checked, sub-functions included.
+        /// </summary>
+        [Function(Functions.Editor)]
+        private void btnDelete_Click(object sender, RoutedEventArgs e)
+        {
+            tk.Feature("Editor.Delete");
+            document.DeleteSelectedContent();
+            explorer.Refresh();
+        }
+
         /// <summary>
         /// Runs the TraceMarkers program, built into this program's folder, on the assembly that
         /// the document's source tracing link names, and shows its classes and markers.

@@ -89,6 +89,41 @@ namespace EnterpriseApplications.Tests.SystemComposer
         }
 
         [Fact]
+        public void AddedAndDeletedContentReachesTheSavedFileAndMarksDirty()
+        {
+            var doc = new SpecificationDocumentVM(CreateSpec());
+            // What the editor's Add buttons do.
+            doc.Actors.Add(new ActorVM(new Actor { Title = "New actor" }, doc));
+            Assert.True(doc.IsDirty);
+            doc.Features.Add(new FeatureVM(new Feature { Title = "New feature" }, doc));
+            doc.Functions.Add(new FunctionVM(new Function { Title = "New function" }, doc));
+            doc.Integrations.Add(new IntegrationVM(new Integration { Title = "New integration" }, doc));
+            var order = doc.Functions[0];
+            order.SubFunctions.Add(new FunctionVM(order, new Function { Title = "New function" }, doc));
+            doc.MarkClean();
+
+            // What Delete does with the checked content.
+            doc.Actors[0].IsSelected = true;
+            doc.Features[0].IsSelected = true;
+            doc.Functions[1].IsSelected = true;
+            order.SubFunctions[0].IsSelected = true;
+            doc.Integrations[1].IsSelected = true;
+            doc.DeleteSelectedContent();
+            Assert.True(doc.IsDirty);
+            Assert.Empty(doc.GetCurrentlySelectedContent());
+
+            var file = Path.GetTempFileName();
+            new SpecXmlSerializer().Serialize(doc.Entity, file);
+            var read = new SpecXmlSerializer().Deserialize(file);
+            File.Delete(file);
+            Assert.Equal(new[] { "Seller", "Admin", "New actor" }, read.Actors.Select(a => a.Title));
+            Assert.Equal(new[] { "New feature" }, read.Features.Select(f => f.Title));
+            Assert.Equal(new[] { "Order", "New function" }, read.Functions.Select(f => f.Title));
+            Assert.Equal(new[] { "Ship", "New function" }, read.Functions[0].SubFunctions.Select(f => f.Title));
+            Assert.Equal(new[] { "Payment" }, read.Integrations.Select(i => i.Title));
+        }
+
+        [Fact]
         public void AddingASubFunctionMarksDirty()
         {
             var doc = new SpecificationDocumentVM(CreateSpec());

@@ -209,6 +209,23 @@ namespace SystemComposer.ViewModel.Document
             return currentlySelected.Keys;
         }
 
+        /// <summary>
+        /// Removes the selected content from the list that holds it: a sub-function from its
+        /// parent's, everything else from the document's. Each removal marks the document dirty.
+        /// </summary>
+        public void DeleteSelectedContent()
+        {
+            foreach (ISelectableContent content in GetCurrentlySelectedContent().ToList())
+            {
+                content.IsSelected = false;
+                if (content is ActorVM) actors.Remove((ActorVM)content);
+                else if (content is FeatureVM) features.Remove((FeatureVM)content);
+                else if (content is IntegrationVM) integrations.Remove((IntegrationVM)content);
+                else if (((FunctionVM)content).Parent == null) functions.Remove((FunctionVM)content);
+                else ((FunctionVM)content).Parent.SubFunctions.Remove((FunctionVM)content);
+            }
+        }
+
         public bool AnyFunctionContainsImage { get { return anyFunctionContainsImage; } }
         public bool NotAnyFunctionContainsImage { get { return !anyFunctionContainsImage; } }
 
