@@ -448,39 +448,6 @@ namespace BreakItDown
             planTree.MoveSelectedNodeDown();
         }
 
-        /// <summary>
-        /// Mirrors the function tree into plan nodes. A function whose InternalID is already in the
-        /// map is reused and not duplicated, and its sub-functions are still merged beneath it.
-        /// Pasting the same spec twice therefore adds only the new functions.
-        /// </summary>
-        [Function("8a9aa695-6154-4d9d-b89a-4e4f3f132008")]
-        private void PasteSystemComposerFunctions(
-            IEnumerable<SystemComposer.Model.Function> sourceFunctions, ObservableCollection<Model.PlanNode> targetNodes,
-            Dictionary<string, Model.PlanNode> nodesBySourceFunctionID)
-        {
-            foreach (var sourceFunction in sourceFunctions)
-            {
-                Model.PlanNode planNode;
-                if (!nodesBySourceFunctionID.ContainsKey(sourceFunction.InternalID))
-                {
-                    // New nodes are not added to nodesBySourceFunctionID. An ID that appears twice
-                    // in one paste creates two nodes.
-                    planNode = new Model.PlanNode(currentPlan)
-                        {
-                            Title = sourceFunction.Title,
-                            SourceFunctionID = sourceFunction.InternalID,
-                            NodeType = Model.PlanNodeType.Function
-                        };
-                    targetNodes.Add(planNode);
-                }
-                else
-                {
-                    planNode = nodesBySourceFunctionID[sourceFunction.InternalID];
-                }
-                PasteSystemComposerFunctions(sourceFunction.SubFunctions, planNode.Children, nodesBySourceFunctionID);
-            }
-        }
-
         [Function("8a9aa695-6154-4d9d-b89a-4e4f3f132008")]
         private void btnPaste_Click(object sender, RoutedEventArgs e)
         {
@@ -501,7 +468,7 @@ namespace BreakItDown
 
             // The map is built once before the paste, from the nodes already in the plan.
             var nodesBySourceFunctionID = currentPlan.GetNodesBySourceFunctionID();
-            PasteSystemComposerFunctions(spec.Functions, currentPlan.RootNodes, nodesBySourceFunctionID);
+            currentPlan.PasteSystemComposerFunctions(spec.Functions, currentPlan.RootNodes, nodesBySourceFunctionID);
         }
 
         [Function("8a9aa695-6154-4d9d-b89a-4e4f3f132008")]
@@ -522,7 +489,7 @@ namespace BreakItDown
                     case ".rspec":
                         var specSerializer = new SystemComposer.Model.SpecXmlSerializer();
                         var spec = specSerializer.Deserialize(openDialog.FileName);
-                        PasteSystemComposerFunctions(spec.Functions, currentPlan.RootNodes, 
+                        currentPlan.PasteSystemComposerFunctions(spec.Functions, currentPlan.RootNodes, 
                             currentPlan.GetNodesBySourceFunctionID());
                         break;
                 }

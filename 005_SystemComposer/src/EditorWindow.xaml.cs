@@ -234,6 +234,20 @@ namespace SystemComposer
         }
 
         /// <summary>
+        /// Puts the specification, written as in its file, on the clipboard in the format that
+        /// BreakItDown pastes.
+        /// </summary>
+        [Function(Functions.CopyAsXmlToClipboard)]
+        private void btnCopyAsXml_Click(object sender, RoutedEventArgs e)
+        {
+            tk.Feature("Editor.CopyAsXmlToClipboard");
+            var xml = new System.IO.MemoryStream();
+            new SpecXmlSerializer().Serialize(document.Entity, xml);
+            xml.Position = 0;
+            Clipboard.SetData("PurpleBox.DonkeySpec.SpecificationDocument", new System.IO.StreamReader(xml).ReadToEnd());
+        }
+
+        /// <summary>
         /// Runs the TraceMarkers program, built into this program's folder, on the assembly that
         /// the document's source tracing link names, and shows its classes and markers.
         /// </summary>

@@ -110,6 +110,39 @@ namespace BreakItDown.Model
       }
 
       /// <summary>
+      /// Mirrors the function tree into plan nodes. A function whose InternalID is already in the
+      /// map is reused and not duplicated, and its sub-functions are still merged beneath it.
+      /// Pasting the same spec twice therefore adds only the new functions.
+      /// </summary>
+      [BreakItDown.Concerns.Function("8a9aa695-6154-4d9d-b89a-4e4f3f132008")]
+      public void PasteSystemComposerFunctions(
+         IEnumerable<SystemComposer.Model.Function> sourceFunctions, ObservableCollection<PlanNode> targetNodes,
+         Dictionary<string, PlanNode> nodesBySourceFunctionID)
+      {
+         foreach (var sourceFunction in sourceFunctions)
+         {
+            PlanNode planNode;
+            if (!nodesBySourceFunctionID.ContainsKey(sourceFunction.InternalID))
+            {
+               // New nodes are not added to nodesBySourceFunctionID. An ID that appears twice
+               // in one paste creates two nodes.
+               planNode = new PlanNode(this)
+                  {
+                     Title = sourceFunction.Title,
+                     SourceFunctionID = sourceFunction.InternalID,
+                     NodeType = PlanNodeType.Function
+                  };
+               targetNodes.Add(planNode);
+            }
+            else
+            {
+               planNode = nodesBySourceFunctionID[sourceFunction.InternalID];
+            }
+            this.PasteSystemComposerFunctions(sourceFunction.SubFunctions, planNode.Children, nodesBySourceFunctionID);
+         }
+      }
+
+      /// <summary>
       /// Gets a value indicating whether this instance is dirty.
       /// </summary>
       /// <value><c>true</c> if this instance is dirty; otherwise, <c>false</c>.</value>

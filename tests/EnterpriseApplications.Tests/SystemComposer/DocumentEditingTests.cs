@@ -1,5 +1,7 @@
 using System.IO;
 using System.Linq;
+using System.Xml;
+using BreakItDown.Model;
 using SystemComposer.Model;
 using SystemComposer.ViewModel.Document;
 using Xunit;
@@ -142,6 +144,30 @@ namespace EnterpriseApplications.Tests.SystemComposer
             var read = new SpecXmlSerializer().Deserialize(file);
             File.Delete(file);
             Assert.Equal("", read.Functions[1].Description);
+        }
+
+        [Fact]
+        public void CopiedXmlPastesIntoABreakItDownPlan()
+        {
+            var spec = CreateSpec();
+            // What Copy as XML puts on the clipboard.
+            var xml = new MemoryStream();
+            new SpecXmlSerializer().Serialize(spec, xml);
+            xml.Position = 0;
+            string text = new StreamReader(xml).ReadToEnd();
+
+            // What BreakItDown's paste does with it, twice: the second paste adds nothing.
+            var plan = new Plan();
+            for (int i = 0; i < 2; i++)
+            {
+                var xmlDoc = new XmlDocument();
+                xmlDoc.LoadXml(text);
+                var pasted = new SpecXmlSerializer().Deserialize(xmlDoc);
+                plan.PasteSystemComposerFunctions(pasted.Functions, plan.RootNodes, plan.GetNodesBySourceFunctionID());
+            }
+            Assert.Equal(new[] { "Order", "Return" }, plan.RootNodes.Select(n => n.Title));
+            Assert.Equal(new[] { "Pay", "Ship" }, plan.RootNodes[0].Children.Select(n => n.Title));
+            Assert.Equal(spec.Functions[0].InternalID, plan.RootNodes[0].SourceFunctionID);
         }
     }
 }
