@@ -1,5 +1,7 @@
 using System.IO;
 using System.Linq;
+using System.Xml;
+using BreakItDown.Model;
 using SystemComposer.Model;
 using SystemComposer.ViewModel.Document;
 using Xunit;
@@ -86,6 +88,86 @@ namespace EnterpriseApplications.Tests.SystemComposer
             Assert.Equal(new[] { "Ship", "Pay" }, spec.Functions[0].SubFunctions.Select(f => f.Title));
             doc.Functions[1].MoveUp();
             Assert.Equal(new[] { "Return", "Order" }, spec.Functions.Select(f => f.Title));
+        }
+
+        [Fact]
+        public void AddedAndDeletedContentReachesTheSavedFileAndMarksDirty()
+        {
+            var doc = new SpecificationDocumentVM(CreateSpec());
+            // What the editor's Add buttons do.
+            doc.Actors.Add(new ActorVM(new Actor { Title = "New actor" }, doc));
+            Assert.True(doc.IsDirty);
+            doc.Features.Add(new FeatureVM(new Feature { Title = "New feature" }, doc));
+            doc.Functions.Add(new FunctionVM(new Function { Title = "New function" }, doc));
+            doc.Integrations.Add(new IntegrationVM(new Integration { Title = "New integration" }, doc));
+            var order = doc.Functions[0];
+            order.SubFunctions.Add(new FunctionVM(order, new Function { Title = "New function" }, doc));
+            doc.MarkClean();
+
+            // What Delete does with the checked content.
+            doc.Actors[0].IsSelected = true;
+            doc.Features[0].IsSelected = true;
+            doc.Functions[1].IsSelected = true;
+            order.SubFunctions[0].IsSelected = true;
+            doc.Integrations[1].IsSelected = true;
+            doc.DeleteSelectedContent();
+            Assert.True(doc.IsDirty);
+            Assert.Empty(doc.GetCurrentlySelectedContent());
+
+            var file = Path.GetTempFileName();
+            new SpecXmlSerializer().Serialize(doc.Entity, file);
+            var read = new SpecXmlSerializer().Deserialize(file);
+            File.Delete(file);
+            Assert.Equal(new[] { "Seller", "Admin", "New actor" }, read.Actors.Select(a => a.Title));
+            Assert.Equal(new[] { "New feature" }, read.Features.Select(f => f.Title));
+            Assert.Equal(new[] { "Order", "New function" }, read.Functions.Select(f => f.Title));
+            Assert.Equal(new[] { "Ship", "New function" }, read.Functions[0].SubFunctions.Select(f => f.Title));
+            Assert.Equal(new[] { "Payment" }, read.Integrations.Select(i => i.Title));
+        }
+
+        [Fact]
+        public void AddingASubFunctionMarksDirty()
+        {
+            var doc = new SpecificationDocumentVM(CreateSpec());
+            var pay = doc.Functions[0].SubFunctions[0];
+            pay.SubFunctions.Add(new FunctionVM(pay, new Function { Title = "New function" }, doc));
+            Assert.True(doc.IsDirty);
+        }
+
+        [Fact]
+        public void ABlanksOnlyDescriptionSavesAndOpens()
+        {
+            var spec = CreateSpec();
+            spec.Functions[1].Description = "   ";
+            var file = Path.GetTempFileName();
+            new SpecXmlSerializer().Serialize(spec, file);
+            var read = new SpecXmlSerializer().Deserialize(file);
+            File.Delete(file);
+            Assert.Equal("", read.Functions[1].Description);
+        }
+
+        [Fact]
+        public void CopiedXmlPastesIntoABreakItDownPlan()
+        {
+            var spec = CreateSpec();
+            // What Copy as XML puts on the clipboard.
+            var xml = new MemoryStream();
+            new SpecXmlSerializer().Serialize(spec, xml);
+            xml.Position = 0;
+            string text = new StreamReader(xml).ReadToEnd();
+
+            // What BreakItDown's paste does with it, twice: the second paste adds nothing.
+            var plan = new Plan();
+            for (int i = 0; i < 2; i++)
+            {
+                var xmlDoc = new XmlDocument();
+                xmlDoc.LoadXml(text);
+                var pasted = new SpecXmlSerializer().Deserialize(xmlDoc);
+                plan.PasteSystemComposerFunctions(pasted.Functions, plan.RootNodes, plan.GetNodesBySourceFunctionID());
+            }
+            Assert.Equal(new[] { "Order", "Return" }, plan.RootNodes.Select(n => n.Title));
+            Assert.Equal(new[] { "Pay", "Ship" }, plan.RootNodes[0].Children.Select(n => n.Title));
+            Assert.Equal(spec.Functions[0].InternalID, plan.RootNodes[0].SourceFunctionID);
         }
     }
 }
