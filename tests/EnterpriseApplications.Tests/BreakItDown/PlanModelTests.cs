@@ -110,13 +110,12 @@ namespace EnterpriseApplications.Tests.BreakItDown
             var pay = Assert.Single(order.SubFunctions);
             Assert.Equal("Pay", pay.Title);
 
+            // What the .rspec import does with it.
             var plan = new Plan();
-            var pasted = new PlanNode(plan) { Title = order.Title, SourceFunctionID = order.InternalID };
-            pasted.Children.Add(new PlanNode(plan) { Title = pay.Title, SourceFunctionID = pay.InternalID });
-            plan.RootNodes.Add(pasted);
+            plan.PasteSystemComposerFunctions(spec.Functions, plan.RootNodes, plan.GetNodesBySourceFunctionID());
             var nodes = plan.GetNodesBySourceFunctionID();
-            Assert.Same(pasted, nodes["f1"]);
-            Assert.Same(pasted.Children[0], nodes["f2"]);
+            Assert.Equal("Order", nodes["f1"].Title);
+            Assert.Same(nodes["f1"].Children[0], nodes["f2"]);
         }
     }
 }
