@@ -116,6 +116,9 @@ namespace BreakItDown.UI
                     // The node's view model is the drag payload; the drop handler reads it back
                     // with the same type.
                     DragDrop.DoDragDrop(sender as DependencyObject, (sender as FrameworkElement).DataContext, DragDropEffects.Move);
+                    // DoDragDrop returns once the drag is dropped or cancelled, and the drag takes the
+                    // mouse-up, so the drag state is cleared here.
+                    isMouseDown = false;
                 }
 
             }
@@ -199,13 +202,13 @@ namespace BreakItDown.UI
                     }
                     else if (model is Plan)
                     {
-                        MainWindow.tk.Feature("Editor.DragDrop.Success");
-
                         //Can move to root if has a Parent
                         var destPlan = model as Plan;
                         // Only a node that has a parent can be dropped on the plan; a node already
                         // at the root is left where it is.
                         if (sourceNode.Parent == null) { return; }
+
+                        MainWindow.tk.Feature("Editor.DragDrop.Success");
 
                         if (sourceNode.Parent != null)
                         {
