@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using BreakItDown.Model;
@@ -270,8 +271,16 @@ namespace BreakItDown.UI
 				Node.Plan.RootNodes.Remove(Node);
 			// do not manually remove (this.Children.Remove(node)) - this will be done automatically because the Children_CollectionChanged event is registered on the Parent.Children collection!
 
-			// remove viewmodel
-			Tree.UnRegisterViewModel(this);
+			// remove viewmodel and those of all descendants, which leave the plan with it
+			var removedViewModels = new Stack<UcPlanTreeNodeViewModel>();
+			removedViewModels.Push(this);
+			while (removedViewModels.Count > 0)
+			{
+				var removedViewModel = removedViewModels.Pop();
+				Tree.UnRegisterViewModel(removedViewModel);
+				foreach (var c in removedViewModel.Children)
+					removedViewModels.Push(c);
+			}
 
 			// select other node
 			return newSelection != null ? Tree.GetViewModelByNode(newSelection) : null;
