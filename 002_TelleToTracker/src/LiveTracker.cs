@@ -222,9 +222,7 @@ namespace TelleTo.Tracker
 
                         // Calculate the time delta between now and previous use
                         TimeSpan delta = now - lastHitTime;
-                        // Convert.ToInt32 throws OverflowException if the gap exceeds about 24.8
-                        // days, the int limit of 2,147,483,647 ms.
-                        ticksSincelastUsage = "," + Convert.ToInt32(Math.Round(delta.TotalMilliseconds));
+                        ticksSincelastUsage = "," + Convert.ToInt64(Math.Round(delta.TotalMilliseconds));
                     }
 
                     // Each line reads as the hit count, "x ", the name, then a comma and the
@@ -245,7 +243,7 @@ namespace TelleTo.Tracker
 
                         // Calculate the time delta between now and previous use
                         TimeSpan delta = now - lastHitTime;
-                        ticksSincelastUsage = "," + Convert.ToInt32(Math.Round(delta.TotalMilliseconds));
+                        ticksSincelastUsage = "," + Convert.ToInt64(Math.Round(delta.TotalMilliseconds));
                     }
 
                     writer.WriteLine("\t" + kvp.Value + "x " + kvp.Key + ticksSincelastUsage);
