@@ -386,31 +386,46 @@ namespace TelleTo.Tracker
 
             #region Server Send
 
-            if (!fileLocked)
+            try
             {
-                WebRequest request = WebRequest.Create(serverUrl);
-                request.Method = "POST";
-
-                using (Stream dataStream = request.GetRequestStream())
+                if (!fileLocked)
                 {
-                    // The clr and processor values stay -1 because no last-used time is stored for
-                    // them, so SaveToStream omits their delta lines.
-                    long pvd = -1, osd = -1, cld = -1, prd = -1, cod = -1;
+                    WebRequest request = WebRequest.Create(serverUrl);
+                    request.Method = "POST";
 
-                    // These dictionaries hold the times read before this session's entries were
-                    // written, so the deltas measure time since the previous session.
-                    if (versionsLastTracked.ContainsKey(getProductVersion()))
-                        pvd = versionsLastTracked[getProductVersion()];
-                    if (osLastTracked.ContainsKey(getOperatingSystem()))
-                        osd = osLastTracked[getOperatingSystem()];
-                    if (countriesLastTracked.ContainsKey(getCountry()))
-                        cod = countriesLastTracked[getCountry()];
+                    using (Stream dataStream = request.GetRequestStream())
+                    {
+                        // The clr and processor values stay -1 because no last-used time is stored for
+                        // them, so SaveToStream omits their delta lines.
+                        long pvd = -1, osd = -1, cld = -1, prd = -1, cod = -1;
 
-                    SaveToStream(dataStream, featureLastTracked, formLastTracked, pvd, osd, cld, prd, cod);
+                        // These dictionaries hold the times read before this session's entries were
+                        // written, so the deltas measure time since the previous session.
+                        if (versionsLastTracked.ContainsKey(getProductVersion()))
+                            pvd = versionsLastTracked[getProductVersion()];
+                        if (osLastTracked.ContainsKey(getOperatingSystem()))
+                            osd = osLastTracked[getOperatingSystem()];
+                        if (countriesLastTracked.ContainsKey(getCountry()))
+                            cod = countriesLastTracked[getCountry()];
+
+                        SaveToStream(dataStream, featureLastTracked, formLastTracked, pvd, osd, cld, prd, cod);
+                    }
+
+                    WebResponse response = request.GetResponse();
+                    response.Close();
+                }
+            }
+            finally
+            {
+                // The message filter and the WPF registration are released even when the upload
+                // fails.
+                if (winFormsControlSampler != null)
+                {
+                    winFormsControlSampler.Dispose();
+                    winFormsControlSampler = null;
                 }
 
-                WebResponse response = request.GetResponse();
-                response.Close();
+                WpfUsedControlSampler.Unregister(this);
             }
             #endregion
 
@@ -418,14 +433,6 @@ namespace TelleTo.Tracker
             // UsedControl fail until Start runs again.
             featureHits1 = null;
             usagesByControl = null;
-
-            if (winFormsControlSampler != null)
-            {
-                winFormsControlSampler.Dispose();
-                winFormsControlSampler = null;
-            }
-
-            WpfUsedControlSampler.Unregister(this);
         }
 
         private void writeFile(Dictionary<string, long> featureLastTracked, Dictionary<string, long> formLastTracked, Dictionary<string, long> countriesLastTracked, Dictionary<string, long> versionsLastTracked, Dictionary<string, long> osLastTracked, FileStream fileStream, int loggedFeaturesCount, int loggedControlsCount, int loggedVersionsCount, string productVersion, int loggedCountriesCount, string country, int loggedOSCount, string os, long fs)
