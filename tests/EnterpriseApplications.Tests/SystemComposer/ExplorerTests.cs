@@ -59,5 +59,26 @@ namespace EnterpriseApplications.Tests.SystemComposer
             Assert.Equal("Pay *", pay.Title);
             Directory.Delete(folder, true);
         }
+
+        [Fact]
+        public void SpecificationsThatLinkEachOtherOrThemselvesEndTheTreeWhereAFileRepeats()
+        {
+            var folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(folder);
+            var payment = new SpecificationDocument { Title = "Payment" };
+            payment.Functions.Add(new Function { Title = "Card" });
+            payment.Functions.Add(new Function { Title = "Back to shop", FileLink = "shop.rspec" });
+            new SpecXmlSerializer().Serialize(payment, Path.Combine(folder, "payment.rspec"));
+            var spec = new SpecificationDocument { Title = "Shop" };
+            spec.Functions.Add(new Function { Title = "Pay", FileLink = "payment.rspec" });
+            spec.Functions.Add(new Function { Title = "Shop again", FileLink = "shop.rspec" });
+            var doc = new SpecificationDocumentVM(spec) { File = Path.Combine(folder, "shop.rspec") };
+            new SpecXmlSerializer().Serialize(spec, doc.File);
+
+            var explorer = new ExplorerVM(doc);
+            Directory.Delete(folder, true);
+            Assert.Equal(new[] { "Pay(Card(),Back to shop())", "Shop again()" }, titles(explorer.RootNodes));
+            Assert.True(explorer.RootNodes[0].HasSubSpecification);
+        }
     }
 }

@@ -139,6 +139,14 @@ namespace SystemComposer.ViewModel.Explorer
                 // Relative links resolve against the directory of the specification that contains
                 // the link.
                 String filePath = Path.Combine(folderPath, function.FileLink);
+
+                // A specification already open on the path up to this node is not opened again,
+                // so specifications that link each other, or one that links itself, end there.
+                for (ExplorerNodeVM at = node; at != null; at = at.parent)
+                    if (at.Function.Document.File != null
+                        && string.Equals(Path.GetFullPath(at.Function.Document.File), Path.GetFullPath(filePath), StringComparison.OrdinalIgnoreCase))
+                        return node;
+
                 try
                 {
                     // this may fail, ignore
