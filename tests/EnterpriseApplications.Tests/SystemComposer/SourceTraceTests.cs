@@ -40,5 +40,20 @@ namespace EnterpriseApplications.Tests.SystemComposer
             var doc = new SpecificationDocumentVM(new SpecificationDocument { SourceTracingLink = "missing.dll" }) { File = Path.Combine(AppContext.BaseDirectory, "composer.rspec") };
             Assert.Null(doc.GetValidSourceTracingLink());
         }
+
+        [Fact]
+        public void HidingAClassWhoseFunctionsAreHiddenTellsItsImplicitVisibility()
+        {
+            var editor = new MarkedClass { Namespace = "Shop", Name = "Editor" };
+            editor.Functions.Add(new MarkedFunction { Name = "Save", Class = editor });
+            var view = new SourceTraceViewModel().GetViewModel(editor);
+            view.Functions.Single().IsVisible = false;
+            var changed = new System.Collections.Generic.List<string>();
+            view.PropertyChanged += (s, e) => changed.Add(e.PropertyName);
+
+            view.IsVisible = false;
+            Assert.False(view.IsImplicitelyVisible);
+            Assert.Contains("IsImplicitelyVisible", changed);
+        }
     }
 }

@@ -63,6 +63,8 @@ namespace SystemComposer.ViewModel.SourceTrace
             {
                 this.isVisible = value;
                 OnPropertyChanged("IsVisible");
+                // IsImplicitelyVisible is derived from IsVisible, so it is raised alongside it.
+                OnPropertyChanged("IsImplicitelyVisible");
             }
         }
 
