@@ -57,6 +57,12 @@ namespace EnterpriseApplications.Tests.SystemComposer
 
             pay.SubSpecification.Functions[0].Title = "Card payment";
             Assert.Equal("Pay *", pay.Title);
+
+            // A link changed to a file that is not there lists nothing of the earlier file.
+            spec.Functions[0].SubFunctions[0].FileLink = "parts/refund.rspec";
+            pay = new ExplorerVM(doc).RootNodes[0].SubNodes.First();
+            Assert.False(pay.HasSubSpecification);
+            Assert.Empty(pay.SubNodes);
             Directory.Delete(folder, true);
         }
 

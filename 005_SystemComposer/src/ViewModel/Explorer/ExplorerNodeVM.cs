@@ -155,6 +155,8 @@ namespace SystemComposer.ViewModel.Explorer
                 }
                 catch
                 {
+                    // A file that can't be read leaves nothing of an earlier link's file.
+                    node.Function.Entity.SubSpecification = null;
                 }
 
                 // Deserialize errors are swallowed above, so this check decides whether
