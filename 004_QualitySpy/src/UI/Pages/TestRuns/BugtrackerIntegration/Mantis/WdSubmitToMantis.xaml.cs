@@ -255,12 +255,19 @@ namespace QualitySpy.UI.Pages.TestRuns.BugtrackerIntegration.Mantis
                     item.BugID = bugId;
                     item.SubmitState = SubmitState.Submitted;
                     // Unchecked after success so a second Submit does not create the same bug
-                    // twice; failed rows stay checked for a retry.
+                    // twice; rows whose issue was not created stay checked for a retry.
                     item.ExportToMantis = false;
                 }
                 else
                 {
                     item.SubmitState = SubmitState.Failed;
+                    // The issue exists when only an attachment failed: its id is kept and the row
+                    // unchecked as well, so a second Submit does not create it again.
+                    if (bugId != null)
+                    {
+                        item.BugID = bugId;
+                        item.ExportToMantis = false;
+                    }
                 }
             }
         }
