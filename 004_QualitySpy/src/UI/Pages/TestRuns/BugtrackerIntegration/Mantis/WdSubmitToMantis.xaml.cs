@@ -217,6 +217,7 @@ namespace QualitySpy.UI.Pages.TestRuns.BugtrackerIntegration.Mantis
             foreach (var item in issuesToUpload)
                 item.SubmitState = SubmitState.Pending;
 
+            Exception error = null;
             for (int i = 0; i < issuesToUpload.Count; i++)
             {
                 var item = issuesToUpload[i];
@@ -246,8 +247,9 @@ namespace QualitySpy.UI.Pages.TestRuns.BugtrackerIntegration.Mantis
                     // exception leaves success false.
                     success = true;
                 }
-                catch 
+                catch (Exception ex)
                 {
+                    error = ex;
                 }
 
                 if (success)
@@ -270,11 +272,16 @@ namespace QualitySpy.UI.Pages.TestRuns.BugtrackerIntegration.Mantis
                     }
                 }
             }
+
+            // The last failure reaches RunWorkerCompleted as e.Error, so its message is shown
+            // once every issue has been tried.
+            if (error != null)
+                throw error;
         }
 
         /// <summary>
-        /// e.Error is set only by exceptions outside the per-issue try block; single failed issues
-        /// still count as a finished upload.
+        /// e.Error is set when an issue failed, or by an exception outside the per-issue try block;
+        /// only an upload without a failed issue counts as finished.
         /// </summary>
         private void bgWorkerUploadToMantis_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
