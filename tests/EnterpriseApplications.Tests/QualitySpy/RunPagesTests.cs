@@ -50,6 +50,7 @@ namespace EnterpriseApplications.Tests.QualitySpy
             Assert.Equal("Good", run.TestCaseExecutions.GetExecution(reset.Entity.TestCase).State.Name);
             Assert.Equal("(Good) Reset", reset.TestCaseStateAndTitle);
             Assert.Contains("TestCaseStateAndTitle", changed);
+            Assert.Contains("StateTextColor", changed);
             Assert.Equal((50, 33), (password.Progress, detail.TestingProgress));
 
             // Past the scheme's last type (OK, Bad, Blocked) the case is untested again.

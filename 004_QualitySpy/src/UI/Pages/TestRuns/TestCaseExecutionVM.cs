@@ -69,6 +69,7 @@ namespace QualitySpy.UI.Pages.TestRuns
 			this.suite.BubbleUpProgress();
 			this.OnPropertyChanged("State");
 			this.OnPropertyChanged("StateColor");
+			this.OnPropertyChanged("StateTextColor");
 			this.OnPropertyChanged("TestCaseStateAndTitle");
 		}
 
