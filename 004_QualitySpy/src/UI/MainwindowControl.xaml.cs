@@ -69,12 +69,12 @@ namespace QualitySpy.UI
                 {
                     var firstArg = args[1];
                     // "-testdriver" expects the driver's type name as the next argument; the type
-                    // must implement ITestDriver and have a parameterless constructor, and an
-                    // unknown name is ignored.
+                    // must implement ITestDriver and have a parameterless constructor, and a
+                    // missing or unknown name is ignored.
                     if (args[1] == "-testdriver")
                     {
-                        var testDriverName = args[2];
-                        var driverType = Type.GetType(testDriverName);
+                        var testDriverName = args.Length > 2 ? args[2] : null;
+                        var driverType = testDriverName != null ? Type.GetType(testDriverName) : null;
                         if (driverType != null)
                         {
                             var driver = (ITestDriver)Activator.CreateInstance(driverType);
