@@ -37,9 +37,9 @@ namespace QualitySpy.UI.Pages.TestRuns
       {
          get
          {
-            // True only when every test case has a state; a suite with no test cases shows 0 and
-            // is never complete.
-            return this.Progress == 100;
+            // True only when every test case has a state, which the rounded Progress can't tell
+            // (199 of 200 rounds to 100); a suite with no test cases is never complete.
+            return this.HasTestCases && TestCaseExecutions.All(ex => ex.Entity.State != null);
          }
       }
 
