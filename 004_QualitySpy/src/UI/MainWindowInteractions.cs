@@ -31,7 +31,6 @@ namespace QualitySpy.UI
         {
             this.userOptions = userOptions;
             this.view = view;
-            this.userOptions = UserOptions.Load();
         }
 
         /// <summary>
