@@ -62,6 +62,25 @@ namespace EnterpriseApplications.Tests.QualitySpy
         }
 
         [Fact]
+        public void ResultCircleOfACaseWhoseSchemeHasNoTypesLeavesItUntested()
+        {
+            var project = ProjectPersistenceTests.CreateProject();
+            // A scheme as "Add scheme" makes it, chosen for a suite before any result type is added.
+            var empty = new TestResultScheme(project) { Name = "New scheme" };
+            project.Schemes.Add(empty);
+            project.TestRepository.RootTestSuites.Single(s => s.Title == "Reports").ResultScheme = empty;
+            var run = new TestRun(project) { Name = "Fresh", Type = TestRunType.TestPlan };
+            project.TestRuns.Add(run);
+            var detail = new TestRunDetailVM(run, new TestPlanVM(project.TestRepository), new TestRunHeaderVM(run));
+            detail.CreateTestplanExecutionTree();
+            var print = detail.RootTestSuites.Single(s => s.Title == "Reports").TestCaseExecutions.Single();
+
+            print.NextState();
+            Assert.Null(run.TestCaseExecutions.GetExecution(print.Entity.TestCase).State);
+            Assert.Equal("Print", print.TestCaseStateAndTitle);
+        }
+
+        [Fact]
         public void RunOfADeletedCompilationOpensOnTheRepository()
         {
             var project = ProjectPersistenceTests.CreateProject();

@@ -75,12 +75,12 @@ namespace QualitySpy.UI.Pages.TestRuns
 
 		/// <summary>
 		/// Steps through the scheme's result types in order and wraps back to null (untested) after
-		/// the last one. A null state starts at index 0, so an empty scheme throws.
+		/// the last one. A null state starts at index 0; with an empty scheme it stays null.
 		/// </summary>
 		internal void NextState()
 		{
 			var potentialStates = this.Entity.TestCase.GetResultScheme().ResultTypes;
-			if (this.Entity.State == null)
+			if (this.Entity.State == null && potentialStates.Count > 0)
 			{
 				this.SetState(potentialStates[0]);
 			}
