@@ -50,6 +50,7 @@ namespace EnterpriseApplications.Tests.QualitySpy
             Assert.Equal("Good", run.TestCaseExecutions.GetExecution(reset.Entity.TestCase).State.Name);
             Assert.Equal("(Good) Reset", reset.TestCaseStateAndTitle);
             Assert.Contains("TestCaseStateAndTitle", changed);
+            Assert.Contains("StateTextColor", changed);
             Assert.Equal((50, 33), (password.Progress, detail.TestingProgress));
 
             // Past the scheme's last type (OK, Bad, Blocked) the case is untested again.
@@ -58,6 +59,25 @@ namespace EnterpriseApplications.Tests.QualitySpy
             Assert.Null(run.TestCaseExecutions.GetExecution(reset.Entity.TestCase).State);
             Assert.Equal("Reset", reset.TestCaseStateAndTitle);
             Assert.Equal((0, 0), (password.Progress, detail.TestingProgress));
+        }
+
+        [Fact]
+        public void ResultCircleOfACaseWhoseSchemeHasNoTypesLeavesItUntested()
+        {
+            var project = ProjectPersistenceTests.CreateProject();
+            // A scheme as "Add scheme" makes it, chosen for a suite before any result type is added.
+            var empty = new TestResultScheme(project) { Name = "New scheme" };
+            project.Schemes.Add(empty);
+            project.TestRepository.RootTestSuites.Single(s => s.Title == "Reports").ResultScheme = empty;
+            var run = new TestRun(project) { Name = "Fresh", Type = TestRunType.TestPlan };
+            project.TestRuns.Add(run);
+            var detail = new TestRunDetailVM(run, new TestPlanVM(project.TestRepository), new TestRunHeaderVM(run));
+            detail.CreateTestplanExecutionTree();
+            var print = detail.RootTestSuites.Single(s => s.Title == "Reports").TestCaseExecutions.Single();
+
+            print.NextState();
+            Assert.Null(run.TestCaseExecutions.GetExecution(print.Entity.TestCase).State);
+            Assert.Equal("Print", print.TestCaseStateAndTitle);
         }
 
         [Fact]

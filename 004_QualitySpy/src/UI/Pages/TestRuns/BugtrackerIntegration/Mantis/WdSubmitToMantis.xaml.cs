@@ -217,6 +217,7 @@ namespace QualitySpy.UI.Pages.TestRuns.BugtrackerIntegration.Mantis
             foreach (var item in issuesToUpload)
                 item.SubmitState = SubmitState.Pending;
 
+            Exception error = null;
             for (int i = 0; i < issuesToUpload.Count; i++)
             {
                 var item = issuesToUpload[i];
@@ -246,8 +247,9 @@ namespace QualitySpy.UI.Pages.TestRuns.BugtrackerIntegration.Mantis
                     // exception leaves success false.
                     success = true;
                 }
-                catch 
+                catch (Exception ex)
                 {
+                    error = ex;
                 }
 
                 if (success)
@@ -255,19 +257,31 @@ namespace QualitySpy.UI.Pages.TestRuns.BugtrackerIntegration.Mantis
                     item.BugID = bugId;
                     item.SubmitState = SubmitState.Submitted;
                     // Unchecked after success so a second Submit does not create the same bug
-                    // twice; failed rows stay checked for a retry.
+                    // twice; rows whose issue was not created stay checked for a retry.
                     item.ExportToMantis = false;
                 }
                 else
                 {
                     item.SubmitState = SubmitState.Failed;
+                    // The issue exists when only an attachment failed: its id is kept and the row
+                    // unchecked as well, so a second Submit does not create it again.
+                    if (bugId != null)
+                    {
+                        item.BugID = bugId;
+                        item.ExportToMantis = false;
+                    }
                 }
             }
+
+            // The last failure reaches RunWorkerCompleted as e.Error, so its message is shown
+            // once every issue has been tried.
+            if (error != null)
+                throw error;
         }
 
         /// <summary>
-        /// e.Error is set only by exceptions outside the per-issue try block; single failed issues
-        /// still count as a finished upload.
+        /// e.Error is set when an issue failed, or by an exception outside the per-issue try block;
+        /// only an upload without a failed issue counts as finished.
         /// </summary>
         private void bgWorkerUploadToMantis_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
