@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using PurpleBox.Common;
 using QualitySpy.Models;
 using QualitySpy.Models.Persistence;
 using Xunit;
@@ -126,6 +127,20 @@ namespace EnterpriseApplications.Tests.QualitySpy
             protocol.Entries[1].Fixed = true;
             Assert.True(protocol.IsDirty);
             Assert.True(read.IsDirty);
+        }
+
+        [Fact]
+        public void ProtocolFilesStayBesideTheProject()
+        {
+            var original = CreateProject();
+            original.TestRuns[1].Protocol.Entries.Add(new TestProtocolEntry(original.TestRuns[1].Protocol) { Value = "Slow" });
+            original.TestRuns[1].Name = "1/2: Compiled";
+            var read = SaveAndOpen(original);
+
+            // An ordinary run name keeps its file name; others lose what a file name can't hold.
+            Assert.Equal("TestProtocol_Smoke_" + original.TestRuns[0].InternalID + ".tpcl", read.TestRuns[0].TestProtocolFileName);
+            Assert.Equal(Path.GetDirectoryName(read.FileName), Path.GetDirectoryName(FileLinkHelper.FullPath(read.FileName, read.TestRuns[1].TestProtocolFileName)));
+            Assert.Equal("Slow", read.TestRuns[1].Protocol.Entries.Single().Value);
         }
 
         [Fact]

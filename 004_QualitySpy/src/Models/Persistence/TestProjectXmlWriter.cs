@@ -315,8 +315,9 @@ namespace QualitySpy.Models.Persistence
                         if (testRun.Protocol.Entries.Count > 0)
                         {
                             // Run name plus id, e.g. "TestProtocol_Smoke_<guid>.tpcl"; the id
-                            // keeps runs with the same name apart.
-                            testRun.TestProtocolFileName = "TestProtocol_" + testRun.Name + "_" + testRun.InternalID + ".tpcl";
+                            // keeps runs with the same name apart. Characters not allowed in file
+                            // names become "_", so the file stays beside the project file.
+                            testRun.TestProtocolFileName = string.Join("_", ("TestProtocol_" + testRun.Name + "_" + testRun.InternalID).Split(Path.GetInvalidFileNameChars())) + ".tpcl";
                         }
                         else
                         {
