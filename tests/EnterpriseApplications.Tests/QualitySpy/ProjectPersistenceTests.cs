@@ -141,6 +141,10 @@ namespace EnterpriseApplications.Tests.QualitySpy
             Assert.Equal("TestProtocol_Smoke_" + original.TestRuns[0].InternalID + ".tpcl", read.TestRuns[0].TestProtocolFileName);
             Assert.Equal(Path.GetDirectoryName(read.FileName), Path.GetDirectoryName(FileLinkHelper.FullPath(read.FileName, read.TestRuns[1].TestProtocolFileName)));
             Assert.Equal("Slow", read.TestRuns[1].Protocol.Entries.Single().Value);
+
+            // Saved into another folder, as Save As does, the copy takes the unchanged protocols along.
+            var copy = SaveAndOpen(read);
+            Assert.Equal(2, copy.TestRuns[0].Protocol.Entries.Count);
         }
 
         [Fact]

@@ -302,9 +302,10 @@ namespace QualitySpy.Models.Persistence
                     this.writer.WriteAttributeString("test-result-summary", testRun.TestResultSummary);
                 }
 
-                // A protocol file is rewritten only if its log changed since it was last saved; a
-                // clean log keeps its existing file and name.
-                if (testRun.Protocol.IsDirty)
+                // A protocol file is rewritten if its log changed since it was last saved or its
+                // file is not beside this project file, as after Save As into another folder; else
+                // a clean log keeps its existing file and name.
+                if (testRun.Protocol.IsDirty || (testRun.TestProtocolFileName != null && !File.Exists(FileLinkHelper.FullPath(this.file, testRun.TestProtocolFileName))))
                 {
                     // A new file name is chosen when none exists yet or the referenced file is
                     // gone.
