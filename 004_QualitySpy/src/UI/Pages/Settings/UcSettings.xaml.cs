@@ -52,10 +52,14 @@ namespace QualitySpy.UI.Pages.Settings
 		{
 			userOptions.EnableSpellCheck = cbSpellChecking.IsChecked == true;
 
-			// Requires a selected language; with nothing selected, reading Value on the null cast
-			// result throws.
-			userOptions.Language = (string)((DisplaySurrogate)cbLanguages.SelectedValue).Value;
-			CultureInfo culture = CultureInfo.GetCultureInfo(userOptions.Language);
+			// With no language selected, the language stays as it is and the window is not rebuilt.
+			DisplaySurrogate language = cbLanguages.SelectedValue as DisplaySurrogate;
+			CultureInfo culture = null;
+			if (language != null)
+			{
+				userOptions.Language = (string)language.Value;
+				culture = CultureInfo.GetCultureInfo(userOptions.Language);
+			}
 			if (culture != null)
 			{
 				// Both cultures are set before the window restarts, so the rebuilt UI uses the new
