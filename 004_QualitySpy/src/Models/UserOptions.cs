@@ -51,9 +51,8 @@ namespace QualitySpy.Models
 
 					inputStream.ReadToFollowing("UserOptions");
 
-					// A file without a language attribute sets Language to null instead of keeping
-					// the culture default.
-					options.Language = inputStream.GetAttribute("language");
+					// A file without a language attribute keeps the culture default.
+					options.Language = inputStream.GetAttribute("language") ?? options.Language;
 					// A missing or malformed value makes bool.Parse throw; Language has already
 					// been overwritten by then and is kept.
 					options.EnableSpellCheck = bool.Parse(inputStream.GetAttribute("enable-spell-check"));
