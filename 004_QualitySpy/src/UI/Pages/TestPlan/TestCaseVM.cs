@@ -71,7 +71,7 @@ namespace QualitySpy.UI.Pages.TestPlan
 
         /// <summary>
         /// Returns the following child of the owning suite, or null when this case is the last
-        /// child.
+        /// child or is not among the children.
         /// </summary>
         public ITestPlanNode GetNextSibbling()
         {
@@ -83,7 +83,7 @@ namespace QualitySpy.UI.Pages.TestPlan
                     index = current;
                 current++;
             }
-            if (children.Count() > index + 1)
+            if (index != -1 && children.Count() > index + 1)
                 return children.ElementAt(index + 1);
             return null;
         }

@@ -209,7 +209,7 @@ namespace QualitySpy.UI.Pages.TestPlan
     }
 
     /// <summary>
-    /// If this node is not found, i stays -1 and the first sibling is returned.
+    /// Returns null for the last sibling and when this node is not found.
     /// </summary>
     internal ITestPlanNode GetNextSibbling()
     {
@@ -228,7 +228,7 @@ namespace QualitySpy.UI.Pages.TestPlan
         ++j;
       }
 
-      if (siblings.Count() > i + 1) return siblings.ElementAt(i + 1);
+      if (i != -1 && siblings.Count() > i + 1) return siblings.ElementAt(i + 1);
 
       return null;
     }
