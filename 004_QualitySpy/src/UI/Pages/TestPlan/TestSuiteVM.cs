@@ -156,8 +156,8 @@ namespace QualitySpy.UI.Pages.TestPlan
     }
 
     /// <summary>
-    /// Adds after the selected case, but only when that case is in this suite. A selected case from
-    /// another suite gives IndexOf -1, so the insert lands at index 0.
+    /// Adds after the selected case, but only when that case is in this suite. Any other selection
+    /// appends.
     /// </summary>
     public void AddTestCase()
     {
@@ -166,7 +166,7 @@ namespace QualitySpy.UI.Pages.TestPlan
       var testCase = new TestCase(Entity) { Title = TrContent.DefaultNewTestCaseTitle};
       var newTestCaseVM = new TestCaseVM(this, testCase) {IsExpanded = true, IsSelected = true, InPlaceEditingActive = true};
       var selected = TestPlan.SelectedNode as TestCaseVM;
-      if (selected == null) TestCases.Add(newTestCaseVM);
+      if (selected == null || !TestCases.Contains(selected)) TestCases.Add(newTestCaseVM);
       else                  TestCases.Insert(TestCases.IndexOf(selected) + 1, newTestCaseVM);
 
       testPlan.newNode = newTestCaseVM;
