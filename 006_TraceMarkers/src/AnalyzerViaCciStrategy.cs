@@ -179,7 +179,7 @@ namespace TraceMarkers
                             globalMarkedClass = new MarkedClass
                                 {
                                     Name = type.Name.Value,
-                                    Namespace = type.ToString().Substring(0, type.ToString().Length - type.Name.Value.Length - 1)
+                                    Namespace = type.ToString().Substring(0, Math.Max(0, type.ToString().LastIndexOf("." + type.Name.Value, StringComparison.Ordinal)))
                                 };
                             globalViewClassesPerMarker.Add(type, globalMarkedClass);
 
@@ -245,7 +245,7 @@ namespace TraceMarkers
                             globalMarkedClass = new MarkedClass
                                 {
                                     Name = containingType.Name.Value,
-                                    Namespace = containingType.ToString().Substring(0, containingType.ToString().Length - containingType.Name.Value.Length - 1)
+                                    Namespace = containingType.ToString().Substring(0, Math.Max(0, containingType.ToString().LastIndexOf("." + containingType.Name.Value, StringComparison.Ordinal)))
                                 };
                             globalViewClassesPerMarker.Add(containingType, globalMarkedClass);
                         }

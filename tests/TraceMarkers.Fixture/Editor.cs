@@ -58,3 +58,13 @@ namespace TraceMarkers.Fixture
         }
     }
 }
+
+// A marked class in the global namespace.
+[TraceMarkers.Fixture.Concerns.Function("startup")]
+public class Startup
+{
+    [TraceMarkers.Fixture.Concerns.Function("startup")]
+    public void Run()
+    {
+    }
+}

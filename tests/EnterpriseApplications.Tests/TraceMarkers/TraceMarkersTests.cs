@@ -53,7 +53,7 @@ namespace EnterpriseApplications.Tests.TraceMarkers
         {
             var result = XDocument.Parse(Run(Fixture, "CCI")).Root;
 
-            Assert.Equal("2", (string)result.Attribute("classes-count"));
+            Assert.Equal("3", (string)result.Attribute("classes-count"));
             var editor = Class(result, "Editor");
             Assert.Equal("TraceMarkers.Fixture", (string)editor.Attribute("Namespace"));
             Assert.Equal(new[] { "open-file" }, Ids(editor));
@@ -66,6 +66,10 @@ namespace EnterpriseApplications.Tests.TraceMarkers
             Assert.Equal("TraceMarkers.Fixture.Editor", (string)toolbar.Attribute("Namespace"));
             Assert.Empty(Ids(toolbar));
             Assert.Equal(new[] { "Show" }, FunctionNames(toolbar));
+
+            var startup = Class(result, "Startup");
+            Assert.Equal("", (string)startup.Attribute("Namespace"));
+            Assert.Equal(new[] { "startup" }, Ids(startup));
 
             // The position of Open is its opening brace, by line and by character offset.
             var position = editor.Elements("MarkedFunction").First().Element("SourcePosition");
