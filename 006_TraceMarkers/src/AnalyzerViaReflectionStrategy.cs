@@ -126,7 +126,8 @@ namespace TraceMarkers
                 foreach (var method in pair.Value)
                 {
                     MarkedFunction globalMarkedFunction;
-                    if (!globalViewMethodsPerMarker.ContainsKey(method))
+                    var isNewFunction = !globalViewMethodsPerMarker.ContainsKey(method);
+                    if (isNewFunction)
                     {
                         globalMarkedFunction = new MarkedFunction { 
                             Name = method.Name
@@ -155,7 +156,11 @@ namespace TraceMarkers
                     }
 
                     globalMarkedFunction.Class = globalMarkedClass;
-                    globalMarkedClass.Functions.Add(globalMarkedFunction);
+                    // A method listed under several markers joins its class's Functions once.
+                    if (isNewFunction)
+                    {
+                        globalMarkedClass.Functions.Add(globalMarkedFunction);
+                    }
 
                     globalMarker.MarkedFunctions.Add(globalMarkedFunction);
                     globalMarkedFunction.Markers.Add(globalMarker);

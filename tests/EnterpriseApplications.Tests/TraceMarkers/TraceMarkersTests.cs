@@ -95,7 +95,7 @@ namespace EnterpriseApplications.Tests.TraceMarkers
 
             var result = XDocument.Parse(reflection).Root;
             Assert.Equal(new[] { "open-file" }, Ids(Class(result, "Editor")));
-            Assert.Equal(new[] { "Open", "Save", "Save" }, FunctionNames(Class(result, "Editor")));
+            Assert.Equal(new[] { "Open", "Save" }, FunctionNames(Class(result, "Editor")));
             Assert.Equal("TraceMarkers.Fixture", (string)Class(result, "Toolbar").Attribute("Namespace"));
             Assert.All(result.Descendants("MarkedFunction"), f => Assert.Equal("0", (string)f.Attribute("source-positions")));
         }
