@@ -223,7 +223,8 @@ namespace TraceMarkers
                     foreach (var method in pair.Value)
                     {
                         MarkedFunction globalMarkedFcn;
-                        if (!globalViewMethodsPerMarker.ContainsKey(method))
+                        var isNewFcn = !globalViewMethodsPerMarker.ContainsKey(method);
+                        if (isNewFcn)
                         {
                             globalMarkedFcn = new MarkedFunction
                             {
@@ -254,25 +255,29 @@ namespace TraceMarkers
                             globalMarkedClass = globalViewClassesPerMarker[containingType];
                         }
 
-                        // A method listed twice under one marker, or under several markers, adds
-                        // its source positions to the same MarkedFunction each time.
-                        foreach (var ssp in globalMethodSourceLocations[method])
+                        // A method listed under several markers gets its source positions and its
+                        // place in its class's Functions only the first time.
+                        if (isNewFcn)
                         {
-                            var doc = ssp.Source;
-                            globalMarkedFcn.SourcePositions.Add(new PrimarySourcePosition
-                                {
-                                    Start = ssp.StartIndex,
-                                    End = ssp.EndIndex,
-                                    File = ssp.Document.Location,
-                                    StartLine = ssp.StartLine,
-                                    EndLine = ssp.EndLine
-                                });
+                            foreach (var ssp in globalMethodSourceLocations[method])
+                            {
+                                var doc = ssp.Source;
+                                globalMarkedFcn.SourcePositions.Add(new PrimarySourcePosition
+                                    {
+                                        Start = ssp.StartIndex,
+                                        End = ssp.EndIndex,
+                                        File = ssp.Document.Location,
+                                        StartLine = ssp.StartLine,
+                                        EndLine = ssp.EndLine
+                                    });
+                            }
                         }
 
                         globalMarkedFcn.Class = globalMarkedClass;
-                        // The function is added to its class once per marker link, so with several
-                        // markers it appears in Functions more than once.
-                        globalMarkedClass.Functions.Add(globalMarkedFcn);
+                        if (isNewFcn)
+                        {
+                            globalMarkedClass.Functions.Add(globalMarkedFcn);
+                        }
 
                         globalMarker.MarkedFunctions.Add(globalMarkedFcn);
                         globalMarkedFcn.Markers.Add(globalMarker);

@@ -57,8 +57,8 @@ namespace EnterpriseApplications.Tests.TraceMarkers
             var editor = Class(result, "Editor");
             Assert.Equal("TraceMarkers.Fixture", (string)editor.Attribute("Namespace"));
             Assert.Equal(new[] { "open-file" }, Ids(editor));
-            // Save carries two markers, so it is listed once per marker.
-            Assert.Equal(new[] { "Open", "Save", "Save" }, FunctionNames(editor));
+            // Save carries two markers and is listed once.
+            Assert.Equal(new[] { "Open", "Save" }, FunctionNames(editor));
             var save = editor.Elements("MarkedFunction").First(f => (string)f.Attribute("Name") == "Save");
             Assert.Equal(new[] { "save-file", "export" }, Ids(save));
 
@@ -108,7 +108,7 @@ namespace EnterpriseApplications.Tests.TraceMarkers
             var editor = Assert.Single(result.Elements("MarkedClass"));
             Assert.Equal("Editor", (string)editor.Attribute("Name"));
             Assert.Empty(Ids(editor));
-            Assert.Equal(new[] { "Save", "Save" }, FunctionNames(editor));
+            Assert.Equal(new[] { "Save" }, FunctionNames(editor));
         }
 
         [Fact]
