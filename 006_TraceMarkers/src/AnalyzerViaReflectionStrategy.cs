@@ -184,15 +184,15 @@ namespace TraceMarkers
                 if (attr.GetType().Name == "FunctionAttribute")
                 {
                     var idsProp = attr.GetType().GetProperty("IDs");
-                    if (idsProp != null)
+                    // An attribute may set only one of IDs and ID; the one it leaves null adds
+                    // nothing.
+                    if (idsProp != null && idsProp.GetValue(attr, null) != null)
                     {
-                        // A null IDs value makes AddRange throw; a null ID gets added as a null
-                        // marker.
                         foundMarkers.AddRange((String[])idsProp.GetValue(attr, null));
                     }
 
                     var idProp = attr.GetType().GetProperty("ID");
-                    if (idProp != null)
+                    if (idProp != null && idProp.GetValue(attr, null) != null)
                     {
                         foundMarkers.Add((String)idProp.GetValue(attr, null));
                     }

@@ -7,10 +7,16 @@ namespace TraceMarkers.Fixture
         public class FunctionAttribute : Attribute
         {
             public string ID { get; private set; }
+            public string[] IDs { get; private set; }
 
             public FunctionAttribute(string id)
             {
                 ID = id;
+            }
+
+            public FunctionAttribute(params string[] ids)
+            {
+                IDs = ids;
             }
         }
     }
@@ -59,11 +65,11 @@ namespace TraceMarkers.Fixture
     }
 }
 
-// A marked class in the global namespace.
+// A marked class in the global namespace; the marker of its method sets only IDs.
 [TraceMarkers.Fixture.Concerns.Function("startup")]
 public class Startup
 {
-    [TraceMarkers.Fixture.Concerns.Function("startup")]
+    [TraceMarkers.Fixture.Concerns.Function("startup", "open-file")]
     public void Run()
     {
     }

@@ -97,6 +97,8 @@ namespace EnterpriseApplications.Tests.TraceMarkers
             Assert.Equal(new[] { "open-file" }, Ids(Class(result, "Editor")));
             Assert.Equal(new[] { "Open", "Save" }, FunctionNames(Class(result, "Editor")));
             Assert.Equal("TraceMarkers.Fixture", (string)Class(result, "Toolbar").Attribute("Namespace"));
+            // Editor's marker sets only ID, Run's only IDs.
+            Assert.Equal(new[] { "startup", "open-file" }, Ids(Class(result, "Startup").Element("MarkedFunction")));
             Assert.All(result.Descendants("MarkedFunction"), f => Assert.Equal("0", (string)f.Attribute("source-positions")));
         }
 
