@@ -23,8 +23,8 @@ namespace TraceMarkers
         }
 
         /// <summary>
-        /// The fallback gets the same array instance, so only replacing elements inside it reaches
-        /// both analyzers; assigning AttributeNames later changes only this one.
+        /// The fallback gets the same array instance, and it is handed this analyzer's
+        /// AttributeNames again when it is used, so names assigned later reach it too.
         /// </summary>
         public AnalyzerViaCciStrategy(String[] attributeNames)
             : this (attributeNames, new AnalyzerViaReflectionStrategy(attributeNames))
@@ -82,6 +82,7 @@ namespace TraceMarkers
                 if (File.Exists(pdbFile) == false)
                 {
                     // cci won't be able to give us any info, check whether reflection can...
+                    FallbackAnalyzer.AttributeNames = AttributeNames;
                     return FallbackAnalyzer.Analyze(assemblyFile);
                 }
 

@@ -171,9 +171,9 @@ namespace TraceMarkers
         }
 
         /// <summary>
-        /// Unlike the CCI path, AttributeNames is ignored here and only an attribute type named
-        /// exactly "FunctionAttribute" counts. The ID and IDs properties are read through
-        /// reflection because the attribute's type comes from the loaded assembly.
+        /// As on the CCI path, an attribute counts when its full type name, with nested types
+        /// joined by ".", ends with one of AttributeNames. The ID and IDs properties are read
+        /// through reflection because the attribute's type comes from the loaded assembly.
         /// </summary>
         private List<String> ExtractMarkers(object[] customAttributes)
         {
@@ -181,7 +181,7 @@ namespace TraceMarkers
 
             foreach (var attr in customAttributes)
             {
-                if (attr.GetType().Name == "FunctionAttribute")
+                if (AttributeNames.Any(attrName => attr.GetType().FullName.Replace('+', '.').EndsWith(attrName)))
                 {
                     var idsProp = attr.GetType().GetProperty("IDs");
                     // An attribute may set only one of IDs and ID; the one it leaves null adds

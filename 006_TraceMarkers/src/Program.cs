@@ -49,8 +49,7 @@ namespace TraceMarkers
             {
                 String paramValue = args[2];
                 var attribs = paramValue.Trim("\"".ToCharArray());
-                // With the CCI analyzer this swaps in a new array, so its reflection fallback
-                // keeps the default names.
+                // With the CCI analyzer its reflection fallback is handed these names too.
                 analyzer.AttributeNames = attribs.Split(",".ToCharArray());
             }
 

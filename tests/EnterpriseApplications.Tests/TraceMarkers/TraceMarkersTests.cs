@@ -102,10 +102,20 @@ namespace EnterpriseApplications.Tests.TraceMarkers
             Assert.All(result.Descendants("MarkedFunction"), f => Assert.Equal("0", (string)f.Attribute("source-positions")));
         }
 
-        [Fact]
-        public void Cci_WithAttributeNames_FindsOnlyThoseAttributes()
+        [Theory]
+        [InlineData("CCI", true)]
+        [InlineData("CCI", false)]
+        [InlineData("Reflection", true)]
+        public void WithAttributeNames_FindsOnlyThoseAttributes(string strategy, bool withPdb)
         {
-            var result = XDocument.Parse(Run(Fixture, "CCI", "Traces.FunctionAttribute")).Root;
+            var assembly = Fixture;
+            if (!withPdb)
+            {
+                assembly = Path.Combine(Directory.CreateTempSubdirectory().FullName, "TraceMarkers.Fixture.dll");
+                File.Copy(Fixture, assembly);
+            }
+
+            var result = XDocument.Parse(Run(assembly, strategy, "Traces.FunctionAttribute")).Root;
 
             var editor = Assert.Single(result.Elements("MarkedClass"));
             Assert.Equal("Editor", (string)editor.Attribute("Name"));
