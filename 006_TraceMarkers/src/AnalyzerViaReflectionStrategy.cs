@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.IO;
 
 namespace TraceMarkers
 {
@@ -29,7 +30,8 @@ namespace TraceMarkers
             try
             {
                 // Any load failure, whatever the exception, gives null instead of a result.
-                assembly = Assembly.LoadFile(assemblyFile);
+                // LoadFile takes only a full path, so a relative one is made full first.
+                assembly = Assembly.LoadFile(Path.GetFullPath(assemblyFile));
             }
             catch
             {

@@ -92,6 +92,7 @@ namespace EnterpriseApplications.Tests.TraceMarkers
 
             var reflection = Run(Fixture, "Reflection");
             Assert.Equal(reflection, Run(withoutPdb, "CCI"));
+            Assert.Equal(reflection, Run(Path.GetRelativePath(Environment.CurrentDirectory, Fixture), "Reflection"));
 
             var result = XDocument.Parse(reflection).Root;
             Assert.Equal(new[] { "open-file" }, Ids(Class(result, "Editor")));
