@@ -21,11 +21,13 @@ namespace TraceMarkers
             startInfo.UseShellExecute = false;
             startInfo.RedirectStandardOutput = true;
             startInfo.CreateNoWindow = true;
-            var process = Process.Start(startInfo);
-            var converter = new TraceResultXmlConverter();
-            // Reads the child's stdout to the end of the XML; the process is never awaited or
-            // disposed, and the runner must write the format TraceResultXmlConverter.Read expects.
-            return converter.Read(process.StandardOutput);
+            using (var process = Process.Start(startInfo))
+            {
+                var converter = new TraceResultXmlConverter();
+                // Reads the child's stdout to the end of the XML, then releases the process; the
+                // runner must write the format TraceResultXmlConverter.Read expects.
+                return converter.Read(process.StandardOutput);
+            }
         }
     }
 }
