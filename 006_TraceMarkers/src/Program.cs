@@ -27,9 +27,12 @@ namespace TraceMarkers
             // if second param set, it indicate the strategy of dll analysis (csi/reflection)
             if (args.Length > 1)
             {
-                // TryParse resets strategy to its default, Reflection, when parsing fails, so an
-                // unknown second argument selects reflection rather than CCI.
-                Enum.TryParse<AnalysisStrategy>(args[1], out strategy);
+                // The name is matched in any case; an unknown one keeps the CCI default, which
+                // TryParse would have reset to Reflection.
+                if (!Enum.TryParse<AnalysisStrategy>(args[1], true, out strategy))
+                {
+                    strategy = AnalysisStrategy.CCI;
+                }
              }
 
             ISourceMarkerAnalyzer analyzer = null;
