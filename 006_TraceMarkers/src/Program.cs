@@ -56,8 +56,14 @@ namespace TraceMarkers
                 analyzer.AttributeNames = attribs.Split(",".ToCharArray());
             }
 
-            // A null result, when the file cannot be loaded, makes Write throw.
+            // A null result means the file cannot be loaded.
             var traceResult = analyzer.Analyze(path);
+            if (traceResult == null)
+            {
+                Console.Error.WriteLine("The assembly could not be loaded: " + path);
+                Environment.ExitCode = 1;
+                return;
+            }
             using (
                 XmlWriter xmlWriter = new XmlTextWriter(Console.Out)
                 {
