@@ -23,8 +23,8 @@ namespace TraceMarkers
         }
 
         /// <summary>
-        /// The fallback gets the same array instance, so only replacing elements inside it reaches
-        /// both analyzers; assigning AttributeNames later changes only this one.
+        /// The fallback gets the same array instance, and it is handed this analyzer's
+        /// AttributeNames again when it is used, so names assigned later reach it too.
         /// </summary>
         public AnalyzerViaCciStrategy(String[] attributeNames)
             : this (attributeNames, new AnalyzerViaReflectionStrategy(attributeNames))
@@ -82,6 +82,7 @@ namespace TraceMarkers
                 if (File.Exists(pdbFile) == false)
                 {
                     // cci won't be able to give us any info, check whether reflection can...
+                    FallbackAnalyzer.AttributeNames = AttributeNames;
                     return FallbackAnalyzer.Analyze(assemblyFile);
                 }
 
@@ -179,7 +180,7 @@ namespace TraceMarkers
                             globalMarkedClass = new MarkedClass
                                 {
                                     Name = type.Name.Value,
-                                    Namespace = type.ToString().Substring(0, type.ToString().Length - type.Name.Value.Length - 1)
+                                    Namespace = type.ToString().Substring(0, Math.Max(0, type.ToString().LastIndexOf("." + type.Name.Value, StringComparison.Ordinal)))
                                 };
                             globalViewClassesPerMarker.Add(type, globalMarkedClass);
 
@@ -223,7 +224,8 @@ namespace TraceMarkers
                     foreach (var method in pair.Value)
                     {
                         MarkedFunction globalMarkedFcn;
-                        if (!globalViewMethodsPerMarker.ContainsKey(method))
+                        var isNewFcn = !globalViewMethodsPerMarker.ContainsKey(method);
+                        if (isNewFcn)
                         {
                             globalMarkedFcn = new MarkedFunction
                             {
@@ -245,7 +247,7 @@ namespace TraceMarkers
                             globalMarkedClass = new MarkedClass
                                 {
                                     Name = containingType.Name.Value,
-                                    Namespace = containingType.ToString().Substring(0, containingType.ToString().Length - containingType.Name.Value.Length - 1)
+                                    Namespace = containingType.ToString().Substring(0, Math.Max(0, containingType.ToString().LastIndexOf("." + containingType.Name.Value, StringComparison.Ordinal)))
                                 };
                             globalViewClassesPerMarker.Add(containingType, globalMarkedClass);
                         }
@@ -254,25 +256,29 @@ namespace TraceMarkers
                             globalMarkedClass = globalViewClassesPerMarker[containingType];
                         }
 
-                        // A method listed twice under one marker, or under several markers, adds
-                        // its source positions to the same MarkedFunction each time.
-                        foreach (var ssp in globalMethodSourceLocations[method])
+                        // A method listed under several markers gets its source positions and its
+                        // place in its class's Functions only the first time.
+                        if (isNewFcn)
                         {
-                            var doc = ssp.Source;
-                            globalMarkedFcn.SourcePositions.Add(new PrimarySourcePosition
-                                {
-                                    Start = ssp.StartIndex,
-                                    End = ssp.EndIndex,
-                                    File = ssp.Document.Location,
-                                    StartLine = ssp.StartLine,
-                                    EndLine = ssp.EndLine
-                                });
+                            foreach (var ssp in globalMethodSourceLocations[method])
+                            {
+                                var doc = ssp.Source;
+                                globalMarkedFcn.SourcePositions.Add(new PrimarySourcePosition
+                                    {
+                                        Start = ssp.StartIndex,
+                                        End = ssp.EndIndex,
+                                        File = ssp.Document.Location,
+                                        StartLine = ssp.StartLine,
+                                        EndLine = ssp.EndLine
+                                    });
+                            }
                         }
 
                         globalMarkedFcn.Class = globalMarkedClass;
-                        // The function is added to its class once per marker link, so with several
-                        // markers it appears in Functions more than once.
-                        globalMarkedClass.Functions.Add(globalMarkedFcn);
+                        if (isNewFcn)
+                        {
+                            globalMarkedClass.Functions.Add(globalMarkedFcn);
+                        }
 
                         globalMarker.MarkedFunctions.Add(globalMarkedFcn);
                         globalMarkedFcn.Markers.Add(globalMarker);

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.IO;
 
 namespace TraceMarkers
 {
@@ -29,7 +30,8 @@ namespace TraceMarkers
             try
             {
                 // Any load failure, whatever the exception, gives null instead of a result.
-                assembly = Assembly.LoadFile(assemblyFile);
+                // LoadFile takes only a full path, so a relative one is made full first.
+                assembly = Assembly.LoadFile(Path.GetFullPath(assemblyFile));
             }
             catch
             {
@@ -126,7 +128,8 @@ namespace TraceMarkers
                 foreach (var method in pair.Value)
                 {
                     MarkedFunction globalMarkedFunction;
-                    if (!globalViewMethodsPerMarker.ContainsKey(method))
+                    var isNewFunction = !globalViewMethodsPerMarker.ContainsKey(method);
+                    if (isNewFunction)
                     {
                         globalMarkedFunction = new MarkedFunction { 
                             Name = method.Name
@@ -155,7 +158,11 @@ namespace TraceMarkers
                     }
 
                     globalMarkedFunction.Class = globalMarkedClass;
-                    globalMarkedClass.Functions.Add(globalMarkedFunction);
+                    // A method listed under several markers joins its class's Functions once.
+                    if (isNewFunction)
+                    {
+                        globalMarkedClass.Functions.Add(globalMarkedFunction);
+                    }
 
                     globalMarker.MarkedFunctions.Add(globalMarkedFunction);
                     globalMarkedFunction.Markers.Add(globalMarker);
@@ -166,9 +173,9 @@ namespace TraceMarkers
         }
 
         /// <summary>
-        /// Unlike the CCI path, AttributeNames is ignored here and only an attribute type named
-        /// exactly "FunctionAttribute" counts. The ID and IDs properties are read through
-        /// reflection because the attribute's type comes from the loaded assembly.
+        /// As on the CCI path, an attribute counts when its full type name, with nested types
+        /// joined by ".", ends with one of AttributeNames. The ID and IDs properties are read
+        /// through reflection because the attribute's type comes from the loaded assembly.
         /// </summary>
         private List<String> ExtractMarkers(object[] customAttributes)
         {
@@ -176,18 +183,18 @@ namespace TraceMarkers
 
             foreach (var attr in customAttributes)
             {
-                if (attr.GetType().Name == "FunctionAttribute")
+                if (AttributeNames.Any(attrName => attr.GetType().FullName.Replace('+', '.').EndsWith(attrName)))
                 {
                     var idsProp = attr.GetType().GetProperty("IDs");
-                    if (idsProp != null)
+                    // An attribute may set only one of IDs and ID; the one it leaves null adds
+                    // nothing.
+                    if (idsProp != null && idsProp.GetValue(attr, null) != null)
                     {
-                        // A null IDs value makes AddRange throw; a null ID gets added as a null
-                        // marker.
                         foundMarkers.AddRange((String[])idsProp.GetValue(attr, null));
                     }
 
                     var idProp = attr.GetType().GetProperty("ID");
-                    if (idProp != null)
+                    if (idProp != null && idProp.GetValue(attr, null) != null)
                     {
                         foundMarkers.Add((String)idProp.GetValue(attr, null));
                     }

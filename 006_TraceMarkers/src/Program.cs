@@ -27,9 +27,12 @@ namespace TraceMarkers
             // if second param set, it indicate the strategy of dll analysis (csi/reflection)
             if (args.Length > 1)
             {
-                // TryParse resets strategy to its default, Reflection, when parsing fails, so an
-                // unknown second argument selects reflection rather than CCI.
-                Enum.TryParse<AnalysisStrategy>(args[1], out strategy);
+                // The name is matched in any case; an unknown one keeps the CCI default, which
+                // TryParse would have reset to Reflection.
+                if (!Enum.TryParse<AnalysisStrategy>(args[1], true, out strategy))
+                {
+                    strategy = AnalysisStrategy.CCI;
+                }
              }
 
             ISourceMarkerAnalyzer analyzer = null;
@@ -49,13 +52,18 @@ namespace TraceMarkers
             {
                 String paramValue = args[2];
                 var attribs = paramValue.Trim("\"".ToCharArray());
-                // With the CCI analyzer this swaps in a new array, so its reflection fallback
-                // keeps the default names.
+                // With the CCI analyzer its reflection fallback is handed these names too.
                 analyzer.AttributeNames = attribs.Split(",".ToCharArray());
             }
 
-            // A null result, when the file cannot be loaded, makes Write throw.
+            // A null result means the file cannot be loaded.
             var traceResult = analyzer.Analyze(path);
+            if (traceResult == null)
+            {
+                Console.Error.WriteLine("The assembly could not be loaded: " + path);
+                Environment.ExitCode = 1;
+                return;
+            }
             using (
                 XmlWriter xmlWriter = new XmlTextWriter(Console.Out)
                 {

@@ -53,12 +53,12 @@ namespace EnterpriseApplications.Tests.TraceMarkers
         {
             var result = XDocument.Parse(Run(Fixture, "CCI")).Root;
 
-            Assert.Equal("2", (string)result.Attribute("classes-count"));
+            Assert.Equal("3", (string)result.Attribute("classes-count"));
             var editor = Class(result, "Editor");
             Assert.Equal("TraceMarkers.Fixture", (string)editor.Attribute("Namespace"));
             Assert.Equal(new[] { "open-file" }, Ids(editor));
-            // Save carries two markers, so it is listed once per marker.
-            Assert.Equal(new[] { "Open", "Save", "Save" }, FunctionNames(editor));
+            // Save carries two markers and is listed once.
+            Assert.Equal(new[] { "Open", "Save" }, FunctionNames(editor));
             var save = editor.Elements("MarkedFunction").First(f => (string)f.Attribute("Name") == "Save");
             Assert.Equal(new[] { "save-file", "export" }, Ids(save));
 
@@ -66,6 +66,10 @@ namespace EnterpriseApplications.Tests.TraceMarkers
             Assert.Equal("TraceMarkers.Fixture.Editor", (string)toolbar.Attribute("Namespace"));
             Assert.Empty(Ids(toolbar));
             Assert.Equal(new[] { "Show" }, FunctionNames(toolbar));
+
+            var startup = Class(result, "Startup");
+            Assert.Equal("", (string)startup.Attribute("Namespace"));
+            Assert.Equal(new[] { "startup" }, Ids(startup));
 
             // The position of Open is its opening brace, by line and by character offset.
             var position = editor.Elements("MarkedFunction").First().Element("SourcePosition");
@@ -88,23 +92,36 @@ namespace EnterpriseApplications.Tests.TraceMarkers
 
             var reflection = Run(Fixture, "Reflection");
             Assert.Equal(reflection, Run(withoutPdb, "CCI"));
+            Assert.Equal(reflection, Run(Path.GetRelativePath(Environment.CurrentDirectory, Fixture), "Reflection"));
 
             var result = XDocument.Parse(reflection).Root;
             Assert.Equal(new[] { "open-file" }, Ids(Class(result, "Editor")));
-            Assert.Equal(new[] { "Open", "Save", "Save" }, FunctionNames(Class(result, "Editor")));
+            Assert.Equal(new[] { "Open", "Save" }, FunctionNames(Class(result, "Editor")));
             Assert.Equal("TraceMarkers.Fixture", (string)Class(result, "Toolbar").Attribute("Namespace"));
+            // Editor's marker sets only ID, Run's only IDs.
+            Assert.Equal(new[] { "startup", "open-file" }, Ids(Class(result, "Startup").Element("MarkedFunction")));
             Assert.All(result.Descendants("MarkedFunction"), f => Assert.Equal("0", (string)f.Attribute("source-positions")));
         }
 
-        [Fact]
-        public void Cci_WithAttributeNames_FindsOnlyThoseAttributes()
+        [Theory]
+        [InlineData("CCI", true)]
+        [InlineData("CCI", false)]
+        [InlineData("Reflection", true)]
+        public void WithAttributeNames_FindsOnlyThoseAttributes(string strategy, bool withPdb)
         {
-            var result = XDocument.Parse(Run(Fixture, "CCI", "Traces.FunctionAttribute")).Root;
+            var assembly = Fixture;
+            if (!withPdb)
+            {
+                assembly = Path.Combine(Directory.CreateTempSubdirectory().FullName, "TraceMarkers.Fixture.dll");
+                File.Copy(Fixture, assembly);
+            }
+
+            var result = XDocument.Parse(Run(assembly, strategy, "Traces.FunctionAttribute")).Root;
 
             var editor = Assert.Single(result.Elements("MarkedClass"));
             Assert.Equal("Editor", (string)editor.Attribute("Name"));
             Assert.Empty(Ids(editor));
-            Assert.Equal(new[] { "Save", "Save" }, FunctionNames(editor));
+            Assert.Equal(new[] { "Save" }, FunctionNames(editor));
         }
 
         [Fact]
