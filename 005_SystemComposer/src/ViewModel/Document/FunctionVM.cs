@@ -83,17 +83,8 @@ namespace SystemComposer.ViewModel.Document
         void subFunctions_CollectionChanged(object sender, System.Collections.Specialized.NotifyCollectionChangedEventArgs e)
         {
             // Adding, removing or reordering children refreshes HasSubFunctions and marks the
-            // document dirty. A child may bring or take an image, so the cached image flags are
-            // cleared up to the root and the document-wide one recomputed, as in FileLink.
+            // document dirty.
             OnPropertyChanged("HasSubFunctions");
-            var fn = this;
-            while (fn != null)
-            {
-                fn.containsImages = null;
-                fn.OnPropertyChanged("ContainsImages", false);
-                fn = fn.Parent;
-            }
-            spec.ReloadAnyFunctionContainsImage();
         }
 
         public string ID
@@ -131,8 +122,8 @@ namespace SystemComposer.ViewModel.Document
         {
             get
             {
-                // The result is cached until the FileLink setter or a change of the sub-function
-                // list clears it on this function and every ancestor.
+                // The result is cached until the FileLink setter clears it on this function and
+                // every ancestor.
                 if (!containsImages.HasValue)
                 {
                     if (FileLink != null && isImageExtension(System.IO.Path.GetExtension(FileLink))) containsImages = true;
