@@ -27,7 +27,7 @@ namespace EnterpriseApplications.Tests.QualitySpy
         }
 
         [Fact]
-        public void ProjectsListIndentedAndTheChosenProjectsCategoriesLoad()
+        public async Task ProjectsListIndentedAndTheChosenProjectsCategoriesLoad()
         {
             var projects = SelectableProjectVM.CreateIndentedList(client.mc_projects_get_user_accessible(credentials.Login, credentials.Password));
             Assert.Equal(new[] { "Webshop", " » Webshop Mobile", "Backoffice" }, projects.Select(p => p.IndentedName));
@@ -37,7 +37,7 @@ namespace EnterpriseApplications.Tests.QualitySpy
             var loaded = new ManualResetEventSlim();
             settings.PropertyChanged += (s, e) => { if (e.PropertyName == "Categories") loaded.Set(); };
             // As the project combo box sets it; the categories arrive through the completed event.
-            Task.Run(() => settings.SelectedProject = projects[1]).Wait();
+            await Task.Run(() => settings.SelectedProject = projects[1]);
             Assert.True(loaded.Wait(TimeSpan.FromSeconds(30)));
             Assert.Equal(new[] { "General", "Layout" }, settings.Categories);
 
