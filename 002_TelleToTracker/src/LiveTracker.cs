@@ -23,7 +23,7 @@ namespace TelleTo.Tracker
         private string productCode;
         private string productVersion;
 
-        private Dictionary<string, int> featureHits1;
+        private Dictionary<string, int> featureHits;
         private Dictionary<string, int> usagesByControl;
 
         private WinFormsUsedControlSampler winFormsControlSampler;
@@ -133,7 +133,7 @@ namespace TelleTo.Tracker
         /// </summary>
         public void Start()
         {
-            featureHits1 = new Dictionary<string, int>();
+            featureHits = new Dictionary<string, int>();
             usagesByControl = new Dictionary<string, int>();
 
             if (WindowsFormsTracked)
@@ -211,7 +211,7 @@ namespace TelleTo.Tracker
 
                 writer.WriteLine(" used features=");
 
-                foreach (KeyValuePair<string, int> kvp in featureHits1)
+                foreach (KeyValuePair<string, int> kvp in featureHits)
                 {
                     string ticksSincelastUsage = "";
 
@@ -256,7 +256,7 @@ namespace TelleTo.Tracker
         /// </summary>
         public void Stop()
         {
-            if (featureHits1 == null)
+            if (featureHits == null)
                 return;
 
             Dictionary<string, long> featureLastTracked = new Dictionary<string, long>();
@@ -326,12 +326,12 @@ namespace TelleTo.Tracker
                         // at the same time or the appliction is closed before data could be sent.
                         int loggedFeaturesCount = 0;
                         foreach (KeyValuePair<string, long> kvp in featureLastTracked)
-                            if (!featureHits1.ContainsKey(kvp.Key))
+                            if (!featureHits.ContainsKey(kvp.Key))
                                 loggedFeaturesCount++;
 
                         // The header count must equal the lines writeFile emits: old entries not
                         // seen this session plus every entry from this session.
-                        loggedFeaturesCount += featureHits1.Count;
+                        loggedFeaturesCount += featureHits.Count;
 
                         int loggedControlsCount = 0;
                         foreach (KeyValuePair<string, long> kvp in formLastTracked)
@@ -431,7 +431,7 @@ namespace TelleTo.Tracker
 
             // Nulling the dictionaries makes a second Stop return early and makes Feature and
             // UsedControl fail until Start runs again.
-            featureHits1 = null;
+            featureHits = null;
             usagesByControl = null;
         }
 
@@ -444,10 +444,10 @@ namespace TelleTo.Tracker
             writer.WriteLine("Features: " + loggedFeaturesCount);
 
             foreach (KeyValuePair<string, long> kvp in featureLastTracked)
-                if (!featureHits1.ContainsKey(kvp.Key))
+                if (!featureHits.ContainsKey(kvp.Key))
                     writer.WriteLine(kvp.Key + "," + kvp.Value);
 
-            foreach (KeyValuePair<string, int> kvp in featureHits1) writer.WriteLine(kvp.Key + "," + fs);
+            foreach (KeyValuePair<string, int> kvp in featureHits) writer.WriteLine(kvp.Key + "," + fs);
 
             writer.WriteLine("Controls: " + loggedControlsCount);
             foreach (KeyValuePair<string, long> kvp in formLastTracked)
@@ -599,10 +599,10 @@ namespace TelleTo.Tracker
                 throw new ArgumentException("Invalid name of feature.");
 
             // Calling this before Start or after Stop throws, because the dictionary is null then.
-            if (!featureHits1.ContainsKey(feature))
-                featureHits1.Add(feature, 1);
+            if (!featureHits.ContainsKey(feature))
+                featureHits.Add(feature, 1);
             else
-                featureHits1[feature]++;
+                featureHits[feature]++;
         }
 
         bool IsBlacklisted(string fullName)
