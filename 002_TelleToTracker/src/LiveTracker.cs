@@ -213,7 +213,7 @@ namespace TelleTo.Tracker
 
                 foreach (KeyValuePair<string, int> kvp in featureHits)
                 {
-                    string ticksSincelastUsage = "";
+                    string msSinceLastUsage = "";
 
                     if (lastUsedFeatures.ContainsKey(kvp.Key))
                     {
@@ -222,19 +222,19 @@ namespace TelleTo.Tracker
 
                         // Calculate the time delta between now and previous use
                         TimeSpan delta = now - lastHitTime;
-                        ticksSincelastUsage = "," + Convert.ToInt64(Math.Round(delta.TotalMilliseconds));
+                        msSinceLastUsage = "," + Convert.ToInt64(Math.Round(delta.TotalMilliseconds));
                     }
 
                     // Each line reads as the hit count, "x ", the name, then a comma and the
                     // milliseconds since the last use when one is cached, e.g. "3x Save,5000".
-                    writer.WriteLine("\t" + kvp.Value + "x " + kvp.Key + ticksSincelastUsage);
+                    writer.WriteLine("\t" + kvp.Value + "x " + kvp.Key + msSinceLastUsage);
                 }
 
                 writer.WriteLine(" used controls=");
 
                 foreach (KeyValuePair<string, int> kvp in usagesByControl)
                 {
-                    string ticksSincelastUsage = "";
+                    string msSinceLastUsage = "";
 
                     if (lastUsedControls.ContainsKey(kvp.Key))
                     {
@@ -243,10 +243,10 @@ namespace TelleTo.Tracker
 
                         // Calculate the time delta between now and previous use
                         TimeSpan delta = now - lastHitTime;
-                        ticksSincelastUsage = "," + Convert.ToInt64(Math.Round(delta.TotalMilliseconds));
+                        msSinceLastUsage = "," + Convert.ToInt64(Math.Round(delta.TotalMilliseconds));
                     }
 
-                    writer.WriteLine("\t" + kvp.Value + "x " + kvp.Key + ticksSincelastUsage);
+                    writer.WriteLine("\t" + kvp.Value + "x " + kvp.Key + msSinceLastUsage);
                 }
             }
         }
