@@ -161,8 +161,7 @@ namespace TelleTo.Tracker
             {
                 writer.WriteLine("LOG v1 key=" + productCode);
 
-                string productVersion = getProductVersion();
-                writer.WriteLine(" version=" + productVersion);
+                writer.WriteLine(" version=" + getProductVersion());
 
                 if (versionLastUsed != -1)
                 {
@@ -713,9 +712,7 @@ namespace TelleTo.Tracker
         private string getProductVersion()
         {
             // Falls back to the entry assembly when the version is null.
-            string version = this.productVersion ?? Assembly.GetEntryAssembly().GetName().Version.ToString();
-
-            return version;
+            return this.productVersion ?? Assembly.GetEntryAssembly().GetName().Version.ToString();
         }
 
         #endregion Methods 
