@@ -135,7 +135,7 @@ namespace BreakItDown.UI
         private bool isMouseDown = false;
 
         [Function("c218ca60-7ae7-42a8-b0e7-aa83caded63c")]
-        private void spTask_DragEnter(object sender, DragEventArgs e)
+        private void tv_PreviewDragEnter(object sender, DragEventArgs e)
         {
             // Only data of the node view model type can be moved; any other drag shows no drop
             // effect.
@@ -153,7 +153,7 @@ namespace BreakItDown.UI
         }
 
         [Function("c218ca60-7ae7-42a8-b0e7-aa83caded63c")]
-        private void spTask_Drop(object sender, DragEventArgs e)
+        private void tv_PreviewDrop(object sender, DragEventArgs e)
         {
             // A drop that an earlier handler already processed is ignored, so the node is moved
             // only once.
