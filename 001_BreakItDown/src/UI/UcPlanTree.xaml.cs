@@ -168,10 +168,10 @@ namespace BreakItDown.UI
                 // The drop target comes from the DataContext of the element under the pointer, so
                 // the target can be a node view model or the plan view model, depending on where
                 // the drop lands.
-                var destElement = (e.OriginalSource as FrameworkElement).DataContext as IViewModel;
-                if (destElement != null)
+                var destViewModel = (e.OriginalSource as FrameworkElement).DataContext as IViewModel;
+                if (destViewModel != null)
                 {
-                    var model = destElement.Model;
+                    var model = destViewModel.Model;
                     if (model is PlanNode)
                     {
                         var destNode = model as PlanNode;
@@ -250,10 +250,10 @@ namespace BreakItDown.UI
             // received the key.
             if (e.OriginalSource is TreeViewItem)
             {
-                var tvi = (e.OriginalSource as TreeViewItem).DataContext;
-                if (tvi is UcPlanTreeNodeViewModel)
+                var dc = (e.OriginalSource as TreeViewItem).DataContext;
+                if (dc is UcPlanTreeNodeViewModel)
                 {
-                    var node = tvi as UcPlanTreeNodeViewModel;
+                    var node = dc as UcPlanTreeNodeViewModel;
                     if (e.Key == Key.Delete)
                     {
                         deleteNode(node);
