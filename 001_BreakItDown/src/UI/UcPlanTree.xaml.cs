@@ -135,7 +135,7 @@ namespace BreakItDown.UI
         private bool isMouseDown = false;
 
         [Function("c218ca60-7ae7-42a8-b0e7-aa83caded63c")]
-        private void spTask_DragEnter(object sender, DragEventArgs e)
+        private void tv_PreviewDragEnter(object sender, DragEventArgs e)
         {
             // Only data of the node view model type can be moved; any other drag shows no drop
             // effect.
@@ -153,7 +153,7 @@ namespace BreakItDown.UI
         }
 
         [Function("c218ca60-7ae7-42a8-b0e7-aa83caded63c")]
-        private void spTask_Drop(object sender, DragEventArgs e)
+        private void tv_PreviewDrop(object sender, DragEventArgs e)
         {
             // A drop that an earlier handler already processed is ignored, so the node is moved
             // only once.
@@ -168,10 +168,10 @@ namespace BreakItDown.UI
                 // The drop target comes from the DataContext of the element under the pointer, so
                 // the target can be a node view model or the plan view model, depending on where
                 // the drop lands.
-                var destElement = (e.OriginalSource as FrameworkElement).DataContext as IViewModel;
-                if (destElement != null)
+                var destViewModel = (e.OriginalSource as FrameworkElement).DataContext as IViewModel;
+                if (destViewModel != null)
                 {
-                    var model = destElement.Model;
+                    var model = destViewModel.Model;
                     if (model is PlanNode)
                     {
                         var destNode = model as PlanNode;
@@ -250,10 +250,10 @@ namespace BreakItDown.UI
             // received the key.
             if (e.OriginalSource is TreeViewItem)
             {
-                var tvi = (e.OriginalSource as TreeViewItem).DataContext;
-                if (tvi is UcPlanTreeNodeViewModel)
+                var dc = (e.OriginalSource as TreeViewItem).DataContext;
+                if (dc is UcPlanTreeNodeViewModel)
                 {
-                    var node = tvi as UcPlanTreeNodeViewModel;
+                    var node = dc as UcPlanTreeNodeViewModel;
                     if (e.Key == Key.Delete)
                     {
                         deleteNode(node);
