@@ -7,7 +7,7 @@ namespace SystemComposer
     /// <summary>
     /// UserControl that displays a UserControl as an Image.
     /// </summary>       
-    [Function("65c81283-d136-4a08-bcb9-6e131db9cf77")]
+    [Function(Functions.ExportAsImage)]
     public partial class RenderAsImageView : UserControl
     {
         /// <summary>

@@ -15,7 +15,7 @@ namespace SystemComposer.ViewModel.Explorer
     /// One explorer tree node for a function. When the function links an .rspec file, the loaded
     /// sub-specification's functions become further child nodes.
     /// </summary>
-    [FunctionAttribute(new string[] { "abb1479d-4893-43b2-b771-5c912a06c2a5" })] // Explorer's abstraction into a tree
+    [Function(Functions.Explorer)] // Explorer's abstraction into a tree
     public class ExplorerNodeVM : INotifyPropertyChanged
     {
         public ExplorerVM Explorer { get; private set; }

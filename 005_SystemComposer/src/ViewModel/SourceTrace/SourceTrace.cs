@@ -14,7 +14,7 @@ namespace SystemComposer.ViewModel.SourceTrace
     /// View model for a class carrying trace markers. Related function and marker view models come
     /// from the shared SourceTraceViewModel cache, so each model object maps to one instance.
     /// </summary>
-    [FunctionAttribute(new string[] { "83313393-cb79-4135-a52f-968be1a00a79" })] // Source Trace Explorer UI
+    [Function(Concerns.Functions.SourceTracing)] // Source Trace Explorer UI
     internal class MarkedClassViewModel : INotifyPropertyChanged
     {
         private MarkedClass markedClass;
@@ -128,7 +128,7 @@ namespace SystemComposer.ViewModel.SourceTrace
     /// View model for a marked function; its visibility feeds the owning class's
     /// IsImplicitelyVisible.
     /// </summary>
-    [FunctionAttribute(new string[] { "83313393-cb79-4135-a52f-968be1a00a79" })] // Source Trace Explorer UI
+    [Function(Concerns.Functions.SourceTracing)] // Source Trace Explorer UI
     internal class MarkedFunctionViewModel : INotifyPropertyChanged
     {
         private MarkedFunction markedFunction;
@@ -218,7 +218,7 @@ namespace SystemComposer.ViewModel.SourceTrace
     /// <summary>
     /// View model for a single trace marker, linking back to the classes and functions it marks.
     /// </summary>
-    [FunctionAttribute(new string[] { "83313393-cb79-4135-a52f-968be1a00a79" })] // Source Trace Explorer UI
+    [Function(Concerns.Functions.SourceTracing)] // Source Trace Explorer UI
     internal class MarkerViewModel : INotifyPropertyChanged
     {
         private Marker marker;
@@ -294,7 +294,7 @@ namespace SystemComposer.ViewModel.SourceTrace
     /// <summary>
     /// Registry that hands out exactly one view model per marker, marked class or marked function.
     /// </summary>
-    [FunctionAttribute(new string[] { "83313393-cb79-4135-a52f-968be1a00a79" })] // Source Trace Explorer UI
+    [Function(Concerns.Functions.SourceTracing)] // Source Trace Explorer UI
     internal class SourceTraceViewModel : INotifyPropertyChanged
     {
         // Lists only view models already created through GetViewModel, so it grows as lazy
