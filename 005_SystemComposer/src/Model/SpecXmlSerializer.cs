@@ -71,7 +71,7 @@ namespace SystemComposer.Model
 			finally
 			{
 				if (writer != null)
-					((System.IDisposable)writer).Dispose();
+					writer.Dispose();
 			}
 		}
 
