@@ -218,12 +218,12 @@ namespace SystemComposer.Model
 			var integrationsEl = xmlDoc.DocumentElement["Integrations"];
 			if (integrationsEl != null)
 			{
-				foreach (var featureNode in integrationsEl.ChildNodes.OfType<XmlElement>().Where(el => el.Name == "Integration"))
+				foreach (var integrationNode in integrationsEl.ChildNodes.OfType<XmlElement>().Where(el => el.Name == "Integration"))
 				{
 					var integration = new Integration();
-					integration.Title = featureNode.Attributes["title"].Value;
-					if (featureNode.Attributes["internal-id"] != null)
-						integration.InternalID = featureNode.Attributes["internal-id"].Value;
+					integration.Title = integrationNode.Attributes["title"].Value;
+					if (integrationNode.Attributes["internal-id"] != null)
+						integration.InternalID = integrationNode.Attributes["internal-id"].Value;
 					spec.Integrations.Add(integration);
 				}
 			}
