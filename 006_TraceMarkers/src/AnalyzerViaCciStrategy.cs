@@ -262,7 +262,6 @@ namespace TraceMarkers
                         {
                             foreach (var ssp in globalMethodSourceLocations[method])
                             {
-                                var doc = ssp.Source;
                                 globalMarkedFcn.SourcePositions.Add(new PrimarySourcePosition
                                     {
                                         Start = ssp.StartIndex,
