@@ -155,8 +155,8 @@ namespace TraceMarkers
                     }
                 }
 
-                var globalViewClassesPerMarker = new Dictionary<INamedTypeDefinition, MarkedClass>();
-                var globalViewMethodsPerMarker = new Dictionary<IMethodDefinition, MarkedFunction>();
+                var globalViewClassesPerType = new Dictionary<INamedTypeDefinition, MarkedClass>();
+                var globalViewFunctionsPerMethod = new Dictionary<IMethodDefinition, MarkedFunction>();
                 var globalMarkers = new Dictionary<String, Marker>();
 
                 foreach (var pair in globalClassesPerMarker)
@@ -175,14 +175,14 @@ namespace TraceMarkers
                     foreach (var type in pair.Value)
                     {
                         MarkedClass globalMarkedClass;
-                        if (!globalViewClassesPerMarker.ContainsKey(type))
+                        if (!globalViewClassesPerType.ContainsKey(type))
                         {
                             globalMarkedClass = new MarkedClass
                                 {
                                     Name = type.Name.Value,
                                     Namespace = type.ToString().Substring(0, Math.Max(0, type.ToString().LastIndexOf("." + type.Name.Value, StringComparison.Ordinal)))
                                 };
-                            globalViewClassesPerMarker.Add(type, globalMarkedClass);
+                            globalViewClassesPerType.Add(type, globalMarkedClass);
 
                             // The indexer is safe because any type in globalClassesPerMarker also
                             // had its locations stored during the scan.
@@ -198,7 +198,7 @@ namespace TraceMarkers
                         }
                         else
                         {
-                            globalMarkedClass = globalViewClassesPerMarker[type];
+                            globalMarkedClass = globalViewClassesPerType[type];
                         }
 
                         // Duplicate entries in pair.Value add the same class/marker link more than
@@ -224,36 +224,36 @@ namespace TraceMarkers
                     foreach (var method in pair.Value)
                     {
                         MarkedFunction globalMarkedFcn;
-                        var isNewFcn = !globalViewMethodsPerMarker.ContainsKey(method);
+                        var isNewFcn = !globalViewFunctionsPerMethod.ContainsKey(method);
                         if (isNewFcn)
                         {
                             globalMarkedFcn = new MarkedFunction
                             {
                                 Name = method.Name.Value
                             };
-                            globalViewMethodsPerMarker.Add(method, globalMarkedFcn);
+                            globalViewFunctionsPerMethod.Add(method, globalMarkedFcn);
                         }
                         else
                         {
-                            globalMarkedFcn = globalViewMethodsPerMarker[method];
+                            globalMarkedFcn = globalViewFunctionsPerMethod[method];
                         }
 
                         MarkedClass globalMarkedClass = null;
                         var containingType = globalMethodContainingClass[method];
                         // A containing class that carries no marker of its own is created here
                         // with no source positions, and its Markers list stays empty.
-                        if (!globalViewClassesPerMarker.ContainsKey(containingType))
+                        if (!globalViewClassesPerType.ContainsKey(containingType))
                         {
                             globalMarkedClass = new MarkedClass
                                 {
                                     Name = containingType.Name.Value,
                                     Namespace = containingType.ToString().Substring(0, Math.Max(0, containingType.ToString().LastIndexOf("." + containingType.Name.Value, StringComparison.Ordinal)))
                                 };
-                            globalViewClassesPerMarker.Add(containingType, globalMarkedClass);
+                            globalViewClassesPerType.Add(containingType, globalMarkedClass);
                         }
                         else
                         {
-                            globalMarkedClass = globalViewClassesPerMarker[containingType];
+                            globalMarkedClass = globalViewClassesPerType[containingType];
                         }
 
                         // A method listed under several markers gets its source positions and its
@@ -287,7 +287,7 @@ namespace TraceMarkers
                 return new TraceResult
                     {
                         Markers = globalMarkers.Values.ToList(),
-                        Classes = globalViewClassesPerMarker.Values.ToList()
+                        Classes = globalViewClassesPerType.Values.ToList()
                     };
             }
         }

@@ -74,8 +74,8 @@ namespace TraceMarkers
                 }
             }
 
-            var globalViewClassesPerMarker = new Dictionary<Type, MarkedClass>();
-            var globalViewMethodsPerMarker = new Dictionary<MethodInfo, MarkedFunction>();
+            var globalViewClassesPerType = new Dictionary<Type, MarkedClass>();
+            var globalViewFunctionsPerMethod = new Dictionary<MethodInfo, MarkedFunction>();
             var globalMarkers = new Dictionary<String, Marker>();
 
             foreach (var pair in classesPerMarker)
@@ -94,17 +94,17 @@ namespace TraceMarkers
                 foreach (var type in pair.Value)
                 {
                     MarkedClass globalMarkedClass;
-                    if (!globalViewClassesPerMarker.ContainsKey(type))
+                    if (!globalViewClassesPerType.ContainsKey(type))
                     {
                         globalMarkedClass = new MarkedClass { 
                             Name = type.Name,
                             Namespace = type.Namespace
                         };
-                        globalViewClassesPerMarker.Add(type, globalMarkedClass);
+                        globalViewClassesPerType.Add(type, globalMarkedClass);
                     }
                     else
                     {
-                        globalMarkedClass = globalViewClassesPerMarker[type];
+                        globalMarkedClass = globalViewClassesPerType[type];
                     }
 
                     globalMarker.MarkedClasses.Add(globalMarkedClass);
@@ -128,33 +128,33 @@ namespace TraceMarkers
                 foreach (var method in pair.Value)
                 {
                     MarkedFunction globalMarkedFunction;
-                    var isNewFunction = !globalViewMethodsPerMarker.ContainsKey(method);
+                    var isNewFunction = !globalViewFunctionsPerMethod.ContainsKey(method);
                     if (isNewFunction)
                     {
                         globalMarkedFunction = new MarkedFunction { 
                             Name = method.Name
                         };
-                        globalViewMethodsPerMarker.Add(method, globalMarkedFunction);
+                        globalViewFunctionsPerMethod.Add(method, globalMarkedFunction);
                     }
                     else
                     {
-                        globalMarkedFunction = globalViewMethodsPerMarker[method];
+                        globalMarkedFunction = globalViewFunctionsPerMethod[method];
                     }
 
                     MarkedClass globalMarkedClass;
                     // A declaring type with no marker of its own is added here so that every
                     // function has a Class.
-                    if (!globalViewClassesPerMarker.ContainsKey(method.DeclaringType))
+                    if (!globalViewClassesPerType.ContainsKey(method.DeclaringType))
                     {
                         globalMarkedClass = new MarkedClass { 
                             Name = method.DeclaringType.Name,
                             Namespace = method.DeclaringType.Namespace 
                         };
-                        globalViewClassesPerMarker.Add(method.DeclaringType, globalMarkedClass);
+                        globalViewClassesPerType.Add(method.DeclaringType, globalMarkedClass);
                     }
                     else
                     {
-                        globalMarkedClass = globalViewClassesPerMarker[method.DeclaringType];
+                        globalMarkedClass = globalViewClassesPerType[method.DeclaringType];
                     }
 
                     globalMarkedFunction.Class = globalMarkedClass;
@@ -169,7 +169,7 @@ namespace TraceMarkers
                 }
             }
 
-            return new TraceResult { Markers = globalMarkers.Values.ToList(), Classes = globalViewClassesPerMarker.Values.ToList() };
+            return new TraceResult { Markers = globalMarkers.Values.ToList(), Classes = globalViewClassesPerType.Values.ToList() };
         }
 
         /// <summary>
