@@ -50,8 +50,7 @@ namespace TraceMarkers
 
             if (args.Length > 2)
             {
-                String paramValue = args[2];
-                var attribs = paramValue.Trim("\"".ToCharArray());
+                var attribs = args[2].Trim("\"".ToCharArray());
                 // With the CCI analyzer its reflection fallback is handed these names too.
                 analyzer.AttributeNames = attribs.Split(",".ToCharArray());
             }
