@@ -25,8 +25,6 @@ namespace Microsoft.Cci
         /// <summary>Character offsets into the source file; 0 when the file isn't there.</summary>
         int StartIndex { get; }
         int EndIndex { get; }
-        /// <summary>The source text between StartIndex and EndIndex.</summary>
-        String Source { get; }
     }
 
     public class PdbReader
@@ -99,7 +97,6 @@ namespace Microsoft.Cci
         public int EndLine { get; private set; }
         public int StartIndex { get; private set; }
         public int EndIndex { get; private set; }
-        public String Source { get; private set; }
 
         public PrimarySourceLocation(SequencePoint point, String text)
         {
@@ -110,7 +107,6 @@ namespace Microsoft.Cci
             {
                 StartIndex = IndexOf(text, point.StartLine, point.StartColumn);
                 EndIndex = IndexOf(text, point.EndLine, point.EndColumn);
-                Source = text.Substring(StartIndex, Math.Max(0, EndIndex - StartIndex));
             }
         }
 
