@@ -61,10 +61,6 @@ namespace QualitySpy
 
 			public const string TestRuns_TestRun_Execution = "7cfc9665-3a34-4819-9d51-fe98d4e7a411";
 
-			/// <summary>
-			/// This value is also written as a literal on TestProtocolEntryImageAttachement, so
-			/// both places must change together.
-			/// </summary>
 			public const string TestRuns_TestRun_LightweightBugtracking  ="03630fda-f379-4c8e-b0aa-c8d144e30d3b";
 
 			public const string TestRuns_ExportToFreemind = "37b52ba2-6cb6-45c1-af40-d5848ada7a1a";

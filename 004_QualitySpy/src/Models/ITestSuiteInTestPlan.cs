@@ -6,7 +6,7 @@ namespace QualitySpy.Models
   /// <summary>
   /// Exposes the data of a TestSuiteInTestPlan entity for read only use.
   /// </summary>
-  [Concerns.Function("7ab31236-da9b-4184-9d24-a79e1655c700")]
+  [Concerns.Function(Concerns.Functions.TestPlans)]
   public interface ITestSuiteInTestPlan
     :
     INotifyPropertyChanged

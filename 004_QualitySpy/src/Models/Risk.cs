@@ -7,7 +7,7 @@ namespace QualitySpy.Models
 	/// An entry of the project's risk catalogue. Project is set when the risk is added to
 	/// TestProject.Risks; from then on changes mark the project dirty.
 	/// </summary>
-	[Concerns.Function("10820bfa-b9ef-49eb-9efa-c2deb50368f3")]
+	[Concerns.Function(Concerns.Functions.RiskCatalogue)]
 	public class Risk : ModelBase
 	{
 		string internalID;

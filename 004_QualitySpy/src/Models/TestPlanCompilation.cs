@@ -10,7 +10,7 @@ namespace QualitySpy.Models
 	/// A test plan made of chosen suites of the project's repository. Project is set when the
 	/// compilation is added to TestProject.TestPlanCompilations.
 	/// </summary>
-	[Concerns.Function("01ab99fc-c9a4-4aa4-be6b-ce2eb3a371a1")]
+	[Concerns.Function(Concerns.Functions.TestPlans_PlanCompilations)]
 	public class TestPlanCompilation : ModelBase, ITestPlan
 	{
 		string internalID;
@@ -80,7 +80,7 @@ namespace QualitySpy.Models
 	/// IncludeSubSuites takes every sub-suite that has no record of its own, whole. A sub-suite
 	/// with a record in SubSuites is taken as that record says.
 	/// </summary>
-	[Concerns.Function("01ab99fc-c9a4-4aa4-be6b-ce2eb3a371a1")]
+	[Concerns.Function(Concerns.Functions.TestPlans_PlanCompilations)]
 	public class TestPlanCompilationUsesTestSuite : ModelBase, ITestSuiteInTestPlan
 	{
 		public TestPlanCompilationUsesTestSuite()

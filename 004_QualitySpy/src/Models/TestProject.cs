@@ -155,7 +155,7 @@ namespace QualitySpy.Models
             }
         }
 
-        [Concerns.Function("10820bfa-b9ef-49eb-9efa-c2deb50368f3")]
+        [Concerns.Function(Concerns.Functions.RiskCatalogue)]
         public bool EnableRiskBasedTesting
         {
             get
@@ -174,7 +174,7 @@ namespace QualitySpy.Models
             }
         }
 
-        [Concerns.Function("31708525-8060-4514-a0f5-58b6c08b5a41")]
+        [Concerns.Function(Concerns.Functions.Outline)]
         public bool EnableOutline
         {
             get
@@ -193,7 +193,7 @@ namespace QualitySpy.Models
             }
         }
 
-        [Concerns.Function("31708525-8060-4514-a0f5-58b6c08b5a41")]
+        [Concerns.Function(Concerns.Functions.Outline)]
         public string OutlinePath
         {
             get

@@ -9,7 +9,7 @@ namespace QualitySpy.Models
 	/// The protocol of a test run: the issues found, stored in a file of its own. Changes to it and
 	/// to its entries mark it dirty, as a project is.
 	/// </summary>
-	[Concerns.Function("03630fda-f379-4c8e-b0aa-c8d144e30d3b")]
+	[Concerns.Function(Concerns.Functions.TestRuns_TestRun_LightweightBugtracking)]
 	public class TestProtocol : ModelBase
 	{
 		bool trackingComplete;

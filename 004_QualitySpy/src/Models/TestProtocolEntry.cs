@@ -6,7 +6,7 @@ namespace QualitySpy.Models
 	/// <summary>
 	/// One issue in a test protocol; every change marks the protocol dirty.
 	/// </summary>
-	[Concerns.Function("03630fda-f379-4c8e-b0aa-c8d144e30d3b")]
+	[Concerns.Function(Concerns.Functions.TestRuns_TestRun_LightweightBugtracking)]
 	public class TestProtocolEntry : ModelBase
 	{
 		IssueClassification classification;

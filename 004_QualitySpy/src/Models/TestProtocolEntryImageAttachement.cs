@@ -10,7 +10,7 @@ namespace QualitySpy.Models
 	/// Tagged with the same feature identifier as
 	/// Concerns.Functions.TestRuns_TestRun_LightweightBugtracking.
 	/// </summary>
-	[Concerns.Function("03630fda-f379-4c8e-b0aa-c8d144e30d3b")]
+	[Concerns.Function(Concerns.Functions.TestRuns_TestRun_LightweightBugtracking)]
 	public class TestProtocolEntryImageAttachement : ModelBase
 	{
 		//--------------------------------------------------------------------

@@ -9,7 +9,7 @@ namespace QualitySpy.Models
     /// <summary>
     /// The test repository contains the test suites and all associated test cases.
     /// </summary>
-    [Concerns.Function("7a9264b6-e1fb-464e-9275-4f0a346d054c")]
+    [Concerns.Function(Concerns.Functions.TestPlans_TestRepository)]
 	public class TestRepository : ModelBase, ITestPlan, INotifyPropertyChanged
 	{
         private TestResultScheme defaultResultScheme;

@@ -16,7 +16,7 @@ namespace QualitySpy.Models.Extensions
 		/// children becomes a suite, a leaf a test case (at the root, where no case can stand,
 		/// a suite).
 		/// </summary>
-		[Concerns.Function("0b8089e5-3012-4ede-9676-26b73eed26f6")]
+		[Concerns.Function(Concerns.Functions.TestPlans_TestRepository_FreemindImport)]
 		public static void ImportFreeMind(this TestRepository repository, TestSuite target, string file)
 		{
 			XElement root = Load(file).Root.Element("node");
@@ -52,7 +52,7 @@ namespace QualitySpy.Models.Extensions
 		/// file's unnamed outer suite (or testcases element) only holds what it contains; cases
 		/// outside any suite at the root go to a suite named after the file.
 		/// </summary>
-		[Concerns.Function("32009fd2-3174-4916-94a1-7cf914e7289d")]
+		[Concerns.Function(Concerns.Functions.TestPlans_TestRepository_TestLinkImport)]
 		public static void ImportFromTestLink(this TestRepository repository, TestSuite target, string file)
 		{
 			XElement root = Load(file).Root;
@@ -97,7 +97,7 @@ namespace QualitySpy.Models.Extensions
 		/// Writes the run's plan as a FreeMind map: the run is the root node, its suites and cases
 		/// the nodes below it, and each executed case carries its result type's icon.
 		/// </summary>
-		[Concerns.Function("37b52ba2-6cb6-45c1-af40-d5848ada7a1a")]
+		[Concerns.Function(Concerns.Functions.TestRuns_ExportToFreemind)]
 		public static void ExportTestCaseExecutionsAsFreemind(this TestRun run, string file)
 		{
 			var root = new XElement("node", new XAttribute("TEXT", run.Name ?? string.Empty));
