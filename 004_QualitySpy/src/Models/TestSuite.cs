@@ -44,18 +44,18 @@ namespace QualitySpy.Models
 			return true;
 		}
 
-		private TestResultScheme defaultResultScheme;
+		private TestResultScheme resultScheme;
 		public TestResultScheme ResultScheme
 		{
 			get
 			{
-				return this.defaultResultScheme;
+				return this.resultScheme;
 			}
 			set
 			{
-				if (this.defaultResultScheme != value)
+				if (this.resultScheme != value)
 				{
-					this.defaultResultScheme = value;
+					this.resultScheme = value;
 					this.OnPropertyChanged("ResultScheme");
 					this.TestPlan.Project.MarkDirty();
 				}
