@@ -118,7 +118,7 @@ namespace QualitySpy.UI
             }
         }
 
-        [Function("3f186c86-6356-4170-a9db-ff07f2903485")]
+        [Function(Functions.BasicFileFunctions)]
         public void NewFile()
         {
             UsageTracker.Instance.Feature("Editor.BasicFileFunctions.New");
@@ -142,7 +142,7 @@ namespace QualitySpy.UI
             view.RefreshCurrentPage();
         }
 
-        [Function("3f186c86-6356-4170-a9db-ff07f2903485")]
+        [Function(Functions.BasicFileFunctions)]
         public void OpenFile()
         {
             UsageTracker.Instance.Feature("Editor.BasicFileFunctions.Open");
@@ -163,7 +163,7 @@ namespace QualitySpy.UI
         }
 
 
-        [Function("3f186c86-6356-4170-a9db-ff07f2903485")]
+        [Function(Functions.BasicFileFunctions)]
         public void OpenSamples()
         {
             UsageTracker.Instance.Feature("Editor.BasicFileFunctions.OpenSamples");
@@ -182,7 +182,7 @@ namespace QualitySpy.UI
             }
         }
 
-        [Function("3f186c86-6356-4170-a9db-ff07f2903485")]
+        [Function(Functions.BasicFileFunctions)]
         public void OpenFile(string fileName)
         {
             using (TestProjectXmlReader reader = new TestProjectXmlReader(fileName))
@@ -196,7 +196,7 @@ namespace QualitySpy.UI
             }
         }
 
-        [Function("3f186c86-6356-4170-a9db-ff07f2903485")]
+        [Function(Functions.BasicFileFunctions)]
         public void SaveFileAs()
         {
             UsageTracker.Instance.Feature("Editor.BasicFileFunctions.SaveAs");
@@ -215,7 +215,7 @@ namespace QualitySpy.UI
             }
         }
 
-        [Function("3f186c86-6356-4170-a9db-ff07f2903485")]
+        [Function(Functions.BasicFileFunctions)]
         public bool SaveFile()
         {
             UsageTracker.Instance.Feature("Editor.BasicFileFunctions.Save");
@@ -264,7 +264,7 @@ namespace QualitySpy.UI
             }
         }
 
-        [Function("3f186c86-6356-4170-a9db-ff07f2903485")]
+        [Function(Functions.BasicFileFunctions)]
         public void OnWindowClosing(System.ComponentModel.CancelEventArgs e)
         {
             if (CurrentProject.IsDirty)

@@ -140,7 +140,7 @@ namespace QualitySpy.UI
             interactions.SaveFileAs();
         }
 
-        [Concerns.Function("3f186c86-6356-4170-a9db-ff07f2903485")]
+        [Concerns.Function(Concerns.Functions.BasicFileFunctions)]
         public MessageBoxResult AskToSaveCurrentModifications()
         {
             return MessageBox.Show(TrContent.DoYouWantToSaveTheChanges, TrContent.SaveChangesTitle, MessageBoxButton.YesNoCancel);
@@ -365,7 +365,7 @@ namespace QualitySpy.UI
             return null;
         }
 
-        [Concerns.Function("3f186c86-6356-4170-a9db-ff07f2903485")]
+        [Concerns.Function(Concerns.Functions.BasicFileFunctions)]
         private string TestProjectFilter
         {
             // Builds a file-dialog filter of the form "title|*.tproj".

@@ -5,7 +5,7 @@ using QualitySpy.Models;
 
 namespace QualitySpy.UI.Pages.Outline
 {
-    [Concerns.Function("31708525-8060-4514-a0f5-58b6c08b5a41")]
+    [Concerns.Function(Concerns.Functions.Outline)]
     public class OutlineVM : ViewModelBase<TestProject>
     {
         private IFileEditor fileEditor;

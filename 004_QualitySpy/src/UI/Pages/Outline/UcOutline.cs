@@ -5,7 +5,7 @@ using PurpleBox.Common;
 
 namespace QualitySpy.UI.Pages.Outline
 {
-    [Concerns.Function("31708525-8060-4514-a0f5-58b6c08b5a41")]
+    [Concerns.Function(Concerns.Functions.Outline)]
     public partial class UcOutline : UserControl, IConditionalPage
     {
         /// <summary>

@@ -6,7 +6,7 @@ using QualitySpy.UI.Pages.Project.Schemes;
 
 namespace QualitySpy.UI.Pages.Project
 {
-   [Function("4b55993d-5514-4552-b97e-55369da6da79")]
+   [Function(Functions.ProjectHeader)]
    public partial class UcProjectEditor : UserControl
    {
       public UcProjectEditor(TestProject testProject)

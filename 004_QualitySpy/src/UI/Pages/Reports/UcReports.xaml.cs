@@ -9,7 +9,7 @@ namespace QualitySpy.UI.Pages.Reports
     /// <summary>
     /// Shows the project's test plan, its suites and test cases, as a read-only document.
     /// </summary>
-    [Concerns.Function("dfb4fd7b-38f2-4beb-a42f-267712edce7b")]
+    [Concerns.Function(Concerns.Functions.Reports)]
     public partial class UcReports : UserControl
     {
         public UcReports(TestProject project)

@@ -9,7 +9,7 @@ namespace QualitySpy.UI.Pages.RiskCatalogue
 	/// <summary>
 	/// Interaction logic for UcRiskCatalogue.xaml
 	/// </summary>
-	[Concerns.FunctionAttribute("10820bfa-b9ef-49eb-9efa-c2deb50368f3")]
+	[Concerns.FunctionAttribute(Concerns.Functions.RiskCatalogue)]
 	public partial class UcRiskCatalogue : UserControl, IConditionalPage
 	{
 		#region Fields

@@ -9,7 +9,7 @@ namespace QualitySpy.UI.Pages.Summary
 	/// <summary>
 	/// View-Model für QualitySpy.UI.Pages.Summary.SummaryVM
 	/// </summary>
-	[Function("eb5c599d-aa91-42d1-8a0e-a223297a8cca")]
+	[Function(Functions.Results)]
 	public class SummaryVM
 	{
 		TestProject testProject;
@@ -26,7 +26,7 @@ namespace QualitySpy.UI.Pages.Summary
 		public IEnumerable<TestRunStatSummaryVM> TestRunStats { get; private set; }
 	}
 
-	[Function("eb5c599d-aa91-42d1-8a0e-a223297a8cca")]
+	[Function(Functions.Results)]
 	public class TestRunStatSummaryVM
 	{
 		TestRun header;

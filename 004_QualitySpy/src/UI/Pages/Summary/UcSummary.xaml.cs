@@ -7,7 +7,7 @@ namespace QualitySpy.UI.Pages.Summary
 	/// <summary>
 	/// Interaction logic for UcSummary.xaml
 	/// </summary>
-	[Function("eb5c599d-aa91-42d1-8a0e-a223297a8cca")]
+	[Function(Functions.Results)]
 	public partial class UcSummary : UserControl
 	{
 		#region Constructors

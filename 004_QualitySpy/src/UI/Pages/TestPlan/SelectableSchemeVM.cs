@@ -4,7 +4,7 @@ using QualitySpy.Models;
 
 namespace QualitySpy.UI.Pages.TestPlan
 {
-	[Function("5f7d79e6-e84b-4043-b39d-eb1056e14d14")]
+	[Function(Functions.TestPlans_TestRepository_PlanEditor)]
 	public class SelectableSchemeVM : ViewModelBase
 	{
 		#region Fields

@@ -10,7 +10,7 @@ namespace QualitySpy.UI.Pages.TestPlan {
     using System.Windows.Controls;
     using System.Windows.Input;
 
-    [Concerns.FunctionAttribute("5f7d79e6-e84b-4043-b39d-eb1056e14d14")]
+    [Concerns.FunctionAttribute(Concerns.Functions.TestPlans_TestRepository_PlanEditor)]
     public partial class TestPlanEditor {
 
         /// <summary>
@@ -404,7 +404,7 @@ namespace QualitySpy.UI.Pages.TestPlan {
             }
         }
 
-        [Concerns.FunctionAttribute("0b8089e5-3012-4ede-9676-26b73eed26f6")]
+        [Concerns.FunctionAttribute(Concerns.Functions.TestPlans_TestRepository_FreemindImport)]
         private void btnImportFromFreeMind_Click(object sender, RoutedEventArgs e) {
             UsageTracker.Instance.Feature("Editor.Page.TestPlan.FreeMind.Import");
             var dlg = new OpenFileDialog
@@ -426,7 +426,7 @@ namespace QualitySpy.UI.Pages.TestPlan {
             }
         }
 
-        [Concerns.FunctionAttribute("32009fd2-3174-4916-94a1-7cf914e7289d")]
+        [Concerns.FunctionAttribute(Concerns.Functions.TestPlans_TestRepository_TestLinkImport)]
         private void btnImportFromTestLink_Click(object sender, RoutedEventArgs e) {
             UsageTracker.Instance.Feature("Editor.Page.TestPlan.TestLink.Import");
             var dlg = new OpenFileDialog

@@ -8,7 +8,7 @@ namespace QualitySpy.UI.Pages.TestPlan
 	/// <summary>
 	/// Abstract base-class for all test-plan-nodes
 	/// </summary>
-	[Function("5f7d79e6-e84b-4043-b39d-eb1056e14d14")]
+	[Function(Functions.TestPlans_TestRepository_PlanEditor)]
 	public abstract class TestPlanNode<T> : ViewModelBase<T>, ITestPlanNode
 		where T : INotifyPropertyChanged
 	{

@@ -12,7 +12,7 @@ namespace QualitySpy.UI.Pages.TestPlan
   /// View model for the suite tree. Only suites can be nested; cases move only within their own
   /// suite.
   /// </summary>
-  [Function("5f7d79e6-e84b-4043-b39d-eb1056e14d14")]
+  [Function(Functions.TestPlans_TestRepository_PlanEditor)]
   public class TestPlanVM : ViewModelBase<TestRepository>
   {
     #region Data

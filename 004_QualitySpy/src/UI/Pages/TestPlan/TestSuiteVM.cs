@@ -15,7 +15,7 @@ namespace QualitySpy.UI.Pages.TestPlan
   /// Node for one suite. Its Children list merges sub-suites and test cases, with all sub-suites
   /// first.
   /// </summary>
-  [Function("5f7d79e6-e84b-4043-b39d-eb1056e14d14")]
+  [Function(Functions.TestPlans_TestRepository_PlanEditor)]
   public class TestSuiteVM : TestPlanNode<TestSuite>
   {
     #region Data

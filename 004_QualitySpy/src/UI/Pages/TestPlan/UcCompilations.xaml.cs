@@ -12,7 +12,7 @@ namespace QualitySpy.UI.Pages.TestPlan
   /// <summary>
   /// Interaction logic for UcCompilations.xaml
   /// </summary>
-  [Function("01ab99fc-c9a4-4aa4-be6b-ce2eb3a371a1")]
+  [Function(Functions.TestPlans_PlanCompilations)]
   public partial class UcCompilations : UserControl
   {
     private TestProject testProject;

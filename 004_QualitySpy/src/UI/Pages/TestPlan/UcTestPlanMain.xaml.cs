@@ -4,7 +4,7 @@ using QualitySpy.Models;
 
 namespace QualitySpy.UI.Pages.TestPlan
 {
-  [Function("7ab31236-da9b-4184-9d24-a79e1655c700")]
+  [Function(Functions.TestPlans)]
   public partial class UcTestPlanMain : UserControl
   {
     /// <summary>

@@ -5,7 +5,7 @@ using System.Windows.Media;
 
 namespace QualitySpy.UI.Pages.TestRuns
 {
-	[Concerns.Function("10f86478-d4b5-4562-bfc0-e0fe68acc3c1")]
+	[Concerns.Function(Concerns.Functions.TestRuns)]
 	public class TestCaseExecutionVM : ViewModelBase<TestCaseExecution>
 	{
 		private TestRunDetailVM run;

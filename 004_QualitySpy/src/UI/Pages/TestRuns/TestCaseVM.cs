@@ -3,7 +3,7 @@ using QualitySpy.Models;
 
 namespace QualitySpy.UI.Pages.TestRuns
 {
-	[Concerns.Function("10f86478-d4b5-4562-bfc0-e0fe68acc3c1")]
+	[Concerns.Function(Concerns.Functions.TestRuns)]
 	public class TestCaseVM : ViewModelBase<TestCase>
 	{
 		/// <summary>

@@ -7,7 +7,7 @@ using System.Linq;
 
 namespace QualitySpy.UI.Pages.TestRuns
 {
-   [Function("10f86478-d4b5-4562-bfc0-e0fe68acc3c1")]
+   [Function(Functions.TestRuns)]
    public class TestSuiteExecutionVM : ViewModelBase<ITestSuiteInTestPlan>
    {
       TestRunDetailVM runVM;

@@ -9,7 +9,7 @@ namespace QualitySpy.UI.Pages.TestRuns
 	/// <summary>
 	/// Interaction logic for UcTestRunEditor.xaml
 	/// </summary>
-	[Concerns.Function("10f86478-d4b5-4562-bfc0-e0fe68acc3c1")]
+	[Concerns.Function(Concerns.Functions.TestRuns)]
 	public partial class UcPlanRunner : UserControl
 	{
 		private TestRunDetailVM runVM;

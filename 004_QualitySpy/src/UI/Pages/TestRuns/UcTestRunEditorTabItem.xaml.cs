@@ -6,7 +6,7 @@ namespace QualitySpy.UI.Pages.TestRuns {
     using System.Windows.Controls;
     using System.Windows.Input;
 
-    [Concerns.FunctionAttribute("10f86478-d4b5-4562-bfc0-e0fe68acc3c1")]
+    [Concerns.FunctionAttribute(Concerns.Functions.TestRuns)]
     public partial class UcTestRunEditorTabItem : TabItem, IDisposable {
         /// <summary>
         /// Casts DataContext to TestRunDetailVM; throws InvalidCastException if the tab's

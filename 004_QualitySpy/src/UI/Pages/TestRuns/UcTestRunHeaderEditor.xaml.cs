@@ -1,7 +1,7 @@
 namespace QualitySpy.UI.Pages.TestRuns {
   using System.Windows.Controls;
 
-  [Concerns.Function("10f86478-d4b5-4562-bfc0-e0fe68acc3c1")]
+  [Concerns.Function(Concerns.Functions.TestRuns)]
   public partial class UcTestRunHeaderEditor : UserControl {
     public UcTestRunHeaderEditor() {
       InitializeComponent();

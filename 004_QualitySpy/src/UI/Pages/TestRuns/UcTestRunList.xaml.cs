@@ -14,7 +14,7 @@ namespace QualitySpy.UI.Pages.TestRuns
 	/// <summary>
 	/// Interaction logic for UcTestRunList.xaml
 	/// </summary>
-	[Function("10f86478-d4b5-4562-bfc0-e0fe68acc3c1")]
+	[Function(Functions.TestRuns)]
 	public partial class TestRunList : UserControl
 	{
         /// <summary>

@@ -4,7 +4,7 @@ using static QualitySpy.Concerns;
 
 namespace QualitySpy.UI.Pages.TestStrategy
 {
-	[Function("012d9b92-37d4-4353-81ad-76016c900ce5")]
+	[Function(Functions.TestStrategy)]
 	public partial class UcTestStrategyEditor : UserControl
 	{
 		public UcTestStrategyEditor(QualitySpy.Models.TestStrategy testStrategy)

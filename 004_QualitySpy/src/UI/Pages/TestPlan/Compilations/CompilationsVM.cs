@@ -7,7 +7,7 @@ using QualitySpy.Models;
 
 namespace QualitySpy.UI.Pages.TestPlan.Compilations
 {
-	[Function("01ab99fc-c9a4-4aa4-be6b-ce2eb3a371a1")]
+	[Function(Functions.TestPlans_PlanCompilations)]
 	public class CompilationsVM : ViewModelBase<TestProject>
 	{
 		#region Fields
@@ -67,7 +67,7 @@ namespace QualitySpy.UI.Pages.TestPlan.Compilations
 	}
 
 
-	[Function("01ab99fc-c9a4-4aa4-be6b-ce2eb3a371a1")]
+	[Function(Functions.TestPlans_PlanCompilations)]
 	public class TestPlanCompilationVM : ViewModelBase<TestPlanCompilation>
 	{
 		#region Fields
@@ -195,7 +195,7 @@ namespace QualitySpy.UI.Pages.TestPlan.Compilations
 	}
 
 
-	[Function("01ab99fc-c9a4-4aa4-be6b-ce2eb3a371a1")]
+	[Function(Functions.TestPlans_PlanCompilations)]
 	public class TestSuiteVM : ViewModelBase<TestSuite>
 	{
 		#region Fields

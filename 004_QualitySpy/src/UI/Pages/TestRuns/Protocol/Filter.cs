@@ -6,7 +6,7 @@ namespace QualitySpy.UI.Pages.TestRuns.Protocol
     /// Each null criterion means "don't filter on this"; the filter is empty only when all four are
     /// null.
     /// </summary>
-    [Concerns.Function("03630fda-f379-4c8e-b0aa-c8d144e30d3b")]
+    [Concerns.Function(Concerns.Functions.TestRuns_TestRun_LightweightBugtracking)]
     public class Filter
     {
         public bool? Accepted { get; set; }

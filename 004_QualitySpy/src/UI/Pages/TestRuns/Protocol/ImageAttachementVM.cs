@@ -8,7 +8,7 @@ using System.Windows.Media.Imaging;
 
 namespace QualitySpy.UI.Pages.TestRuns.Protocol
 {
-    [Function("03630fda-f379-4c8e-b0aa-c8d144e30d3b")]
+    [Function(Functions.TestRuns_TestRun_LightweightBugtracking)]
     public class ImageAttachementVM : ViewModelBase<TestProtocolEntryImageAttachement>
     {
         private EntryVM entry;

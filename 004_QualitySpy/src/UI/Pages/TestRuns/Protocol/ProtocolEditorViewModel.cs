@@ -7,7 +7,7 @@ using PurpleBox.Common.ViewModels;
 
 namespace QualitySpy.UI.Pages.TestRuns.Protocol
 {
-    [Concerns.Function("03630fda-f379-4c8e-b0aa-c8d144e30d3b")]
+    [Concerns.Function(Concerns.Functions.TestRuns_TestRun_LightweightBugtracking)]
     public class ProtocolEditorVM : PurpleBox.Common.ViewModels.ViewModelBase<TestProtocol>
     {
         internal PurpleBox.Common.ViewModels.ViewModelCollection<EntryVM, TestProtocolEntry> Entries;
@@ -247,7 +247,7 @@ namespace QualitySpy.UI.Pages.TestRuns.Protocol
         }
     }
 
-    [Concerns.Function("03630fda-f379-4c8e-b0aa-c8d144e30d3b")]
+    [Concerns.Function(Concerns.Functions.TestRuns_TestRun_LightweightBugtracking)]
     public class EntryVM : PurpleBox.Common.ViewModels.ViewModelBase<TestProtocolEntry>
     {
         bool isExpanded;

@@ -11,7 +11,7 @@ using QualitySpy.UI.Pages.TestRuns.Protocol;
 
 namespace QualitySpy.UI.Pages.TestRuns.Protocol
 {
-   [Function("03630fda-f379-4c8e-b0aa-c8d144e30d3b")]
+   [Function(Functions.TestRuns_TestRun_LightweightBugtracking)]
    public partial class UcProtocolEditor : UserControl
    {
       /// <summary>
