@@ -59,7 +59,7 @@ namespace QualitySpy.UI.Pages.Summary
 			this.stats = stats;
 			// Doubles avoid integer division; 3 of 12 gives 25.0. A Total of 0 gives NaN or
 			// infinity.
-			StatsForType = stats.StatsForType.Select(s => new TestRunStatsForResultSchemeVM { ResultScheme = s.ResultScheme, Entries = s.Entries.Select(e => new TestRunStatEntryVM { Percent = (double) e.Count / (double) s.Total * 100, Count = e.Count, ResultType = e.Type }).ToList() }).ToList();
+			StatsForType = stats.StatsForType.Select(s => new TestRunStatsForResultSchemeVM { ResultScheme = s.ResultScheme, Entries = s.Entries.Select(e => new TestRunStatEntryVM { Percent = (double) e.Count / s.Total * 100, Count = e.Count, ResultType = e.Type }).ToList() }).ToList();
 		}
 
 		public IEnumerable<TestRunStatsForResultSchemeVM> StatsForType { get; private set; }

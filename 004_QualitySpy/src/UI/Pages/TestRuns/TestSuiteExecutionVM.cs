@@ -53,8 +53,8 @@ namespace QualitySpy.UI.Pages.TestRuns
             }
 
             // Share of test cases that have any state; for 3 of 8 executed, 0.375 rounds to 38.
-            double test = ((double)TestCaseExecutions.Count(ex => ex.Entity.State != null) / (double)TestCaseExecutions.Count());
-            return System.Convert.ToInt32(Math.Round(test * 100));
+            double share = (double)TestCaseExecutions.Count(ex => ex.Entity.State != null) / TestCaseExecutions.Count();
+            return System.Convert.ToInt32(Math.Round(share * 100));
          }
       }
 
