@@ -88,8 +88,8 @@ namespace QualitySpy.UI.Pages.TestRuns
 			// reach the TreeView.
 			if (e.LeftButton == MouseButtonState.Pressed)
 			{
-				TestCaseExecutionVM entity = (sender as FrameworkElement).DataContext as TestCaseExecutionVM;
-				entity.NextState();
+				TestCaseExecutionVM execution = (sender as FrameworkElement).DataContext as TestCaseExecutionVM;
+				execution.NextState();
 				UsageTracker.Instance.Feature("Editor.Page.TestRuns.Execute.ChangeExecutionResult");
 				e.Handled = true;
 			}

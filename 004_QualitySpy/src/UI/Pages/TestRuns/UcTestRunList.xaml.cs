@@ -38,13 +38,13 @@ namespace QualitySpy.UI.Pages.TestRuns
 
             // A separate view, so the sort descriptions below apply only to icTestRunsTable and
             // not to dgTestRuns.
-            CollectionViewSource testRunsViewSource3 = new CollectionViewSource();
-            testRunsViewSource3.Source = project.TestRuns;
+            CollectionViewSource sortedTestRunsViewSource = new CollectionViewSource();
+            sortedTestRunsViewSource.Source = project.TestRuns;
 
-            icTestRunsTable.ItemsSource = testRunsViewSource3.View;
+            icTestRunsTable.ItemsSource = sortedTestRunsViewSource.View;
             // Newest test date first; runs on the same date are ordered by name.
-            testRunsViewSource3.SortDescriptions.Add(new SortDescription("TestDate", ListSortDirection.Descending));
-            testRunsViewSource3.SortDescriptions.Add(new SortDescription("Name", ListSortDirection.Ascending));
+            sortedTestRunsViewSource.SortDescriptions.Add(new SortDescription("TestDate", ListSortDirection.Descending));
+            sortedTestRunsViewSource.SortDescriptions.Add(new SortDescription("Name", ListSortDirection.Ascending));
         }
 
 		public static readonly DependencyProperty IsEditModeProperty =
