@@ -9,7 +9,7 @@ namespace QualitySpy.UI.Pages.Summary
 	/// <summary>
 	/// View-Model für QualitySpy.UI.Pages.Summary.SummaryVM
 	/// </summary>
-	[Function("eb5c599d-aa91-42d1-8a0e-a223297a8cca")]
+	[Function(Functions.Results)]
 	public class SummaryVM
 	{
 		TestProject testProject;
@@ -26,7 +26,7 @@ namespace QualitySpy.UI.Pages.Summary
 		public IEnumerable<TestRunStatSummaryVM> TestRunStats { get; private set; }
 	}
 
-	[Function("eb5c599d-aa91-42d1-8a0e-a223297a8cca")]
+	[Function(Functions.Results)]
 	public class TestRunStatSummaryVM
 	{
 		TestRun header;
@@ -59,7 +59,7 @@ namespace QualitySpy.UI.Pages.Summary
 			this.stats = stats;
 			// Doubles avoid integer division; 3 of 12 gives 25.0. A Total of 0 gives NaN or
 			// infinity.
-			StatsForType = stats.StatsForType.Select(s => new TestRunStatsForResultSchemeVM { ResultScheme = s.ResultScheme, Entries = s.Entries.Select(e => new TestRunStatEntryVM { Percent = (double) e.Count / (double) s.Total * 100, Count = e.Count, ResultType = e.Type }).ToList() }).ToList();
+			StatsForType = stats.StatsForType.Select(s => new TestRunStatsForResultSchemeVM { ResultScheme = s.ResultScheme, Entries = s.Entries.Select(e => new TestRunStatEntryVM { Percent = (double) e.Count / s.Total * 100, Count = e.Count, ResultType = e.Type }).ToList() }).ToList();
 		}
 
 		public IEnumerable<TestRunStatsForResultSchemeVM> StatsForType { get; private set; }

@@ -7,7 +7,7 @@ using System.Linq;
 
 namespace QualitySpy.UI.Pages.TestRuns
 {
-   [Function("10f86478-d4b5-4562-bfc0-e0fe68acc3c1")]
+   [Function(Functions.TestRuns)]
    public class TestSuiteExecutionVM : ViewModelBase<ITestSuiteInTestPlan>
    {
       TestRunDetailVM runVM;
@@ -53,8 +53,8 @@ namespace QualitySpy.UI.Pages.TestRuns
             }
 
             // Share of test cases that have any state; for 3 of 8 executed, 0.375 rounds to 38.
-            double test = ((double)TestCaseExecutions.Count(ex => ex.Entity.State != null) / (double)TestCaseExecutions.Count());
-            return System.Convert.ToInt32(Math.Round(test * 100));
+            double share = (double)TestCaseExecutions.Count(ex => ex.Entity.State != null) / TestCaseExecutions.Count();
+            return System.Convert.ToInt32(Math.Round(share * 100));
          }
       }
 
