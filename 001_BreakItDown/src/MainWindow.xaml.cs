@@ -63,7 +63,7 @@ namespace BreakItDown
         /// Any added or removed root node can change whether the estimation summary is worth
         /// showing.
         /// </summary>
-        [Function("2e09bc39-dd96-491d-8409-9f83ef0252dc")]
+        [Function(Functions.Editor_EstimationSummary)]
         private void RootNodes_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
         {
             updateEstimationSummaryVisibility();
@@ -191,7 +191,7 @@ namespace BreakItDown
             savePlan();
         }
 
-        [Function("5329e026-f133-4469-8017-2c980bd5e960")]
+        [Function(Functions.BasicFileFunctions)]
         private void newPlan()
         {
             tk.Feature("Editor.BasicFileFunctions.New");
@@ -215,7 +215,7 @@ namespace BreakItDown
             updateEstimationSummaryVisibility();
         }
 
-        [Function("5329e026-f133-4469-8017-2c980bd5e960")]
+        [Function(Functions.BasicFileFunctions)]
         private void openPlan()
         {
             tk.Feature("Editor.BasicFileFunctions.Open");
@@ -238,7 +238,7 @@ namespace BreakItDown
         /// Opens a path without asking about unsaved changes. At startup the plan is still empty,
         /// so nothing is lost. A reader exception leaves the current plan unchanged.
         /// </summary>
-        [Function("5329e026-f133-4469-8017-2c980bd5e960")]
+        [Function(Functions.BasicFileFunctions)]
         [SuppressMessage("Microsoft.Reliability", "CA2000:DisposeObjectsBeforeLosingScope",
                 Justification = "PurpleBox.GC.DisposeAndAssignNull does the right thing.")]
         private void openPlan(string fileName)
@@ -261,7 +261,7 @@ namespace BreakItDown
         /// Always asks for a path and writes there. The plan is marked clean and the path updated
         /// only after the write succeeds.
         /// </summary>
-        [Function("5329e026-f133-4469-8017-2c980bd5e960")]
+        [Function(Functions.BasicFileFunctions)]
         [SuppressMessage("Microsoft.Reliability", "CA2000:DisposeObjectsBeforeLosingScope", 
             Justification = "PurpleBox.GC.DisposeAndAssignNull does the right thing.")]
         private void saveAsPlan()
@@ -286,7 +286,7 @@ namespace BreakItDown
         /// relies on this to stop the operation. The dialog is shown only when the plan has no file
         /// yet.
         /// </summary>
-        [Function("5329e026-f133-4469-8017-2c980bd5e960")]
+        [Function(Functions.BasicFileFunctions)]
         [SuppressMessage("Microsoft.Reliability", "CA2000:DisposeObjectsBeforeLosingScope",
                 Justification = "PurpleBox.GC.DisposeAndAssignNull does the right thing.")]
         private bool savePlan()
@@ -316,14 +316,14 @@ namespace BreakItDown
             return true;
         }
 
-        [Function("5329e026-f133-4469-8017-2c980bd5e960")]
+        [Function(Functions.BasicFileFunctions)]
         private string DonkeyPlanFilter { get { return BreakItDown.Content.DonkeyPlan + "|*.dplan"; } }
 
         /// <summary>
         /// Answering Cancel, or closing the save dialog without choosing a file, keeps the window
         /// open.
         /// </summary>
-        [Function("5329e026-f133-4469-8017-2c980bd5e960")]
+        [Function(Functions.BasicFileFunctions)]
         private void window_Closing(object sender, System.ComponentModel.CancelEventArgs e)
         {
             if (currentPlan.IsDirty)
@@ -338,7 +338,7 @@ namespace BreakItDown
         /// cancel is true when the user picks Cancel or leaves the save dialog; No discards the
         /// changes. If the message box is closed by other means it returns Cancel.
         /// </summary>
-        [Function("5329e026-f133-4469-8017-2c980bd5e960")]
+        [Function(Functions.BasicFileFunctions)]
         private void askToSaveCurrentModifications(out bool cancel)
         {
             cancel = false;
@@ -385,7 +385,7 @@ namespace BreakItDown
         /// <summary>
         /// With no root nodes there is nothing to sum up, so the summary area is hidden.
         /// </summary>
-        [Function("2e09bc39-dd96-491d-8409-9f83ef0252dc")]
+        [Function(Functions.Editor_EstimationSummary)]
         private void updateEstimationSummaryVisibility()
         {
             if (currentPlan.RootNodes.Any())
@@ -401,7 +401,7 @@ namespace BreakItDown
         /// The panel is visible only while a node editor view model is bound, that is, while a node
         /// is selected.
         /// </summary>
-        [Function("da3d6cbf-af01-400b-9149-7d19a33f2731")]
+        [Function(Functions.Editor)]
         private void updateDetailPanelVisibility()
         {
             if (detailPanel.DataContext is UcPlanNodeEditorViewModel)
@@ -412,20 +412,20 @@ namespace BreakItDown
             }
         }
 
-        [Function("dc5364da-40ee-4db8-9d4a-a79b715d38ae")]
+        [Function(Functions.Editor_EditNodes)]
         private void planTree_PressedF2()
         {
             planNodeEditor.EnterTitle();
         }
 
-        [Function("2e09bc39-dd96-491d-8409-9f83ef0252dc")]
+        [Function(Functions.Editor_EstimationSummary)]
         private void btnCalculateEstimationSummary_Click(object sender, RoutedEventArgs e)
         {
             tk.Feature("Editor.EstimationSummary.CompletePlan");
             estimationSummary.DataContext = Model.EstimationSummary.CreateForCompletePlan(currentPlan);
         }
 
-        [Function("2e09bc39-dd96-491d-8409-9f83ef0252dc")]
+        [Function(Functions.Editor_EstimationSummary)]
         private void btnCalculateEstimationSummaryForNode_Click(object sender, RoutedEventArgs e)
         {
             // Does nothing when no node is selected.
@@ -448,7 +448,7 @@ namespace BreakItDown
             planTree.MoveSelectedNodeDown();
         }
 
-        [Function("8a9aa695-6154-4d9d-b89a-4e4f3f132008")]
+        [Function(Functions.ImportFrom_DonkeySpec)]
         private void btnPaste_Click(object sender, RoutedEventArgs e)
         {
             tk.Feature("Editor.Import.DonkeySpec.FromClipboard");
@@ -471,7 +471,7 @@ namespace BreakItDown
             currentPlan.PasteSystemComposerFunctions(spec.Functions, currentPlan.RootNodes, nodesBySourceFunctionID);
         }
 
-        [Function("8a9aa695-6154-4d9d-b89a-4e4f3f132008")]
+        [Function(Functions.ImportFrom_DonkeySpec)]
         [SuppressMessage("Microsoft.Reliability", "CA2000:DisposeObjectsBeforeLosingScope",
                 Justification = "PurpleBox.GC.DisposeAndAssignNull does the right thing.")]
         private void btnPasteFile_Click(object sender, RoutedEventArgs e)

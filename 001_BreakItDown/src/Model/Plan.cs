@@ -114,7 +114,7 @@ namespace BreakItDown.Model
       /// map is reused and not duplicated, and its sub-functions are still merged beneath it.
       /// Pasting the same spec twice therefore adds only the new functions.
       /// </summary>
-      [BreakItDown.Concerns.Function("8a9aa695-6154-4d9d-b89a-4e4f3f132008")]
+      [BreakItDown.Concerns.Function(BreakItDown.Concerns.Functions.ImportFrom_DonkeySpec)]
       public void PasteSystemComposerFunctions(
          IEnumerable<SystemComposer.Model.Function> sourceFunctions, ObservableCollection<PlanNode> targetNodes,
          Dictionary<string, PlanNode> nodesBySourceFunctionID)

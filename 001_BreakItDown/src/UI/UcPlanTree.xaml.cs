@@ -9,7 +9,7 @@ using static BreakItDown.Concerns;
 
 namespace BreakItDown.UI
 {
-    [Function("da3d6cbf-af01-400b-9149-7d19a33f2731")]
+    [Function(Functions.Editor)]
     public partial class UcPlanTree : UserControl
     {
 
@@ -96,14 +96,14 @@ namespace BreakItDown.UI
 
         #region Drag and Drop
 
-        [Function("c218ca60-7ae7-42a8-b0e7-aa83caded63c")]
+        [Function(Functions.Editor_DragAndDrop)]
         private void spTask_MouseDown(object sender, MouseButtonEventArgs e)
         {
             isMouseDown = true;
             mouseDownPos = Mouse.GetPosition(tvNodes);
         }
 
-        [Function("c218ca60-7ae7-42a8-b0e7-aa83caded63c")]
+        [Function(Functions.Editor_DragAndDrop)]
         private void spTask_MouseMove(object sender, MouseEventArgs e)
         {
             if (isMouseDown)
@@ -126,7 +126,7 @@ namespace BreakItDown.UI
         }
         private Point mouseDownPos;
 
-        [Function("c218ca60-7ae7-42a8-b0e7-aa83caded63c")]
+        [Function(Functions.Editor_DragAndDrop)]
         private void spTask_MouseUp(object sender, MouseButtonEventArgs e)
         {
             isMouseDown = false;
@@ -134,7 +134,7 @@ namespace BreakItDown.UI
 
         private bool isMouseDown = false;
 
-        [Function("c218ca60-7ae7-42a8-b0e7-aa83caded63c")]
+        [Function(Functions.Editor_DragAndDrop)]
         private void tv_PreviewDragEnter(object sender, DragEventArgs e)
         {
             // Only data of the node view model type can be moved; any other drag shows no drop
@@ -152,7 +152,7 @@ namespace BreakItDown.UI
             return;
         }
 
-        [Function("c218ca60-7ae7-42a8-b0e7-aa83caded63c")]
+        [Function(Functions.Editor_DragAndDrop)]
         private void tv_PreviewDrop(object sender, DragEventArgs e)
         {
             // A drop that an earlier handler already processed is ignored, so the node is moved
@@ -287,7 +287,7 @@ namespace BreakItDown.UI
 
         #region Move Selected
 
-        [Function("d2901e39-ea3f-47ec-9159-c9ff080e02d7")]
+        [Function(Functions.Editor_Sort)]
         public void MoveSelectedNodeUp()
         {
 
@@ -313,7 +313,7 @@ namespace BreakItDown.UI
             selected.SelectNode();
         }
 
-        [Function("d2901e39-ea3f-47ec-9159-c9ff080e02d7")]
+        [Function(Functions.Editor_Sort)]
         public void MoveSelectedNodeDown()
         {
             var selected = tvNodes.SelectedItem as UcPlanTreeNodeViewModel;
@@ -338,7 +338,7 @@ namespace BreakItDown.UI
 
         #region Context Menu
 
-        [Function("38ae9bdb-83e7-43dc-b0f8-9d45af21bf3f")]
+        [Function(Functions.Editor_CreateNode)]
         private void OnNodeAdded(UcPlanTreeNodeViewModel newNode)
         {
             if (NodeAdded != null)
@@ -347,7 +347,7 @@ namespace BreakItDown.UI
             }
         }
 
-        [Function("38ae9bdb-83e7-43dc-b0f8-9d45af21bf3f")]
+        [Function(Functions.Editor_CreateNode)]
         private void miAddIteration_Click(object sender, RoutedEventArgs e)
         {
             MainWindow.tk.Feature("Editor.AddNode.Iteration");
@@ -371,7 +371,7 @@ namespace BreakItDown.UI
                 OnNodeAdded(newNode);
             }
         }
-        [Function("38ae9bdb-83e7-43dc-b0f8-9d45af21bf3f")]
+        [Function(Functions.Editor_CreateNode)]
         private void miAddDevTask_Click(object sender, RoutedEventArgs e)
         {
             MainWindow.tk.Feature("Editor.AddNode.DevTask");
@@ -393,7 +393,7 @@ namespace BreakItDown.UI
                 OnNodeAdded(newNode);
             }
         }
-        [Function("38ae9bdb-83e7-43dc-b0f8-9d45af21bf3f")]
+        [Function(Functions.Editor_CreateNode)]
         private void miAddMinorTask_Click(object sender, RoutedEventArgs e)
         {
             MainWindow.tk.Feature("Editor.AddNode.MinorTask");
@@ -416,7 +416,7 @@ namespace BreakItDown.UI
             }
         }
 
-        [Function("8e01f16d-64f9-4ca0-aeda-30383a8ad6d4")]
+        [Function(Functions.Editor_DeleteNodes)]
         private void miDeleteNode_Click(object sender, RoutedEventArgs e)
         {
             MainWindow.tk.Feature("Editor.DeleteNode");

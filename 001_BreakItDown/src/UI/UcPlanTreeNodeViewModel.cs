@@ -10,7 +10,7 @@ using System.Collections.Specialized;
 
 namespace BreakItDown.UI
 {
-	[Function("da3d6cbf-af01-400b-9149-7d19a33f2731")]
+	[Function(Functions.Editor)]
 	public class UcPlanTreeNodeViewModel : ViewModelBase<PlanNode>, IViewModel
 	{
 		#region Private fields
@@ -219,7 +219,7 @@ namespace BreakItDown.UI
 			OnPropertyChanged(e.PropertyName);
 		}
 
-		[Function("dc5364da-40ee-4db8-9d4a-a79b715d38ae")]
+		[Function(Functions.Editor_EditNodes)]
 		public UcPlanTreeNodeViewModel AddIteration()
 		{
 			// The new node belongs to the same plan as this node.
@@ -234,7 +234,7 @@ namespace BreakItDown.UI
 			return this.Children.Single(c => c.Node == newNode);
 		}
 
-		[Function("dc5364da-40ee-4db8-9d4a-a79b715d38ae")]
+		[Function(Functions.Editor_EditNodes)]
 		public UcPlanTreeNodeViewModel AddDevTask()
 		{
 			var newNode = new PlanNode(Node.Plan);
@@ -246,7 +246,7 @@ namespace BreakItDown.UI
 			return this.Children.Single(c => c.Node == newNode);
 		}
 
-		[Function("dc5364da-40ee-4db8-9d4a-a79b715d38ae")]
+		[Function(Functions.Editor_EditNodes)]
 		public UcPlanTreeNodeViewModel AddMinorTask()
 		{
 			var newNode = new PlanNode(Node.Plan);
@@ -258,7 +258,7 @@ namespace BreakItDown.UI
 			return this.Children.Single(c => c.Node == newNode);
 		}
 
-		[Function("8e01f16d-64f9-4ca0-aeda-30383a8ad6d4")]
+		[Function(Functions.Editor_DeleteNodes)]
 		public UcPlanTreeNodeViewModel DeleteNode()
 		{
             // try to find sibbling, parent or first root node as new selection

@@ -117,7 +117,7 @@ namespace BreakItDown.UI
 
 		#endregion
 
-		[Function("38ae9bdb-83e7-43dc-b0f8-9d45af21bf3f")]
+		[Function(Functions.Editor_CreateNode)]
 		public UcPlanTreeNodeViewModel AddIteration()
 		{
 			// Add as a root node
@@ -130,7 +130,7 @@ namespace BreakItDown.UI
 			return this.RootNodes.Single(c => c.Node == newNode);
 		}
 
-		[Function("38ae9bdb-83e7-43dc-b0f8-9d45af21bf3f")]
+		[Function(Functions.Editor_CreateNode)]
 		public UcPlanTreeNodeViewModel AddDevTask()
 		{
 			// Add as a root node
@@ -141,7 +141,7 @@ namespace BreakItDown.UI
 			return this.RootNodes.Single(c => c.Node == newNode);
 		}
 
-		[Function("38ae9bdb-83e7-43dc-b0f8-9d45af21bf3f")]
+		[Function(Functions.Editor_CreateNode)]
 		public UcPlanTreeNodeViewModel AddMinorTask()
 		{
 			// Add as a root node
